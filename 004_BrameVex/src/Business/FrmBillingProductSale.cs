@@ -1515,7 +1515,7 @@ namespace BrameVex.Business
         /// </summary>
         private void BindDepot()
         {
-            ProductDepot pdp = new ProductDepot();
+            DataProcess.ProductDepot pdp = new DataProcess.ProductDepot();
             ProductDepotInfo[] pdis = pdp.GetList();
             if (pdis.Length <= 0)
             {

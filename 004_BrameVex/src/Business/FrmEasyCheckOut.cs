@@ -681,7 +681,7 @@ namespace BrameVex.Business
             if (bmi.MemberID != "")
             {
                 //取出会员信息
-                Member member = new Member();
+                DataProcess.Member member = new DataProcess.Member();
                 mi = member.GetItem(bmi.MemberID);
                 MemberGrade mg = new MemberGrade();
                 mgi = mg.GetItem(mi.GradeID);
@@ -1123,7 +1123,7 @@ namespace BrameVex.Business
                 //会员消费操作
                 if (mi != null && mi.MemberName != null && mi.MemberName != "")
                 {
-                    Member member = new Member();
+                    DataProcess.Member member = new DataProcess.Member();
                     // The member is charged MemberCardPay and credited the net ConsumeScore. The
                     // member log is written only when Consume returns true.
                     if (member.Consume(mi, bmi.BillCode, "消费结账", bmi.MemberCardPay, bmi.ConsumeScore, GBL_OperatorID, GBL_OperatorName))
@@ -1156,7 +1156,7 @@ namespace BrameVex.Business
                 {
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
-                        Member member = new Member();
+                        DataProcess.Member member = new DataProcess.Member();
                         if (member.OverdraftPay(mi, bmi.OverdraftPay, "消费结账", bmi.BillCode, GBL_OperatorID, GBL_OperatorName))
                         {
                             MemberLog ml = new MemberLog();

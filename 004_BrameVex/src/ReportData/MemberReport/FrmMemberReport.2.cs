@@ -151,7 +151,7 @@ namespace BrameVex.ReportData.MemberReport
             }
 
             string memberGradeID = memberGrade.GID;
-            Member bp = new Member();
+            DataProcess.Member bp = new DataProcess.Member();
             // Uses the same arguments as the birthday search, so the two tabs differ only in the
             // columns they show.
             MemberInfo[] items = bp.Search("", "", false, DateTime.Now, DateTime.Now, "正常", memberGradeID, shopID);
@@ -188,7 +188,7 @@ namespace BrameVex.ReportData.MemberReport
                 shopID = ((SoftAccountInfo)cbobdShop.SelectedItem).ID;
             }
 
-            Member bp = new Member();
+            DataProcess.Member bp = new DataProcess.Member();
             // Same query as the length tab. This tab shows the birth type and date columns in
             // place of MemberTimeLen.
             MemberInfo[] items = bp.Search("", "", false, DateTime.Now, DateTime.Now, "正常", memberGradeID, shopID);
