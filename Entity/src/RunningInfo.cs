@@ -1,0 +1,16 @@
+namespace Entity
+{
+    public class RunningInfo
+    {
+        private string _GID;
+        private string _RunningCode;
+        private string _TypeName;
+        private string _StaffName;
+        private string _StatusName;
+        public string GID { get { return _GID; } set { _GID = value; } }
+        public string RunningCode { get { return _RunningCode; } set { _RunningCode = value; } }
+        public string TypeName { get { return _TypeName; } set { _TypeName = value; } }
+        public string StaffName { get { return _StaffName; } set { _StaffName = value; } }
+        public string StatusName { get { return _StatusName; } set { _StatusName = value; } }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Entity
+{
+    [Serializable]
+    public class TransDownJobsInfo
+    {
+    }
+}
