@@ -1,0 +1,24 @@
+namespace BrameVex.ActSuit
+{
+    partial class FrmCountSuitBuy
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(480, 360);
+            this.Name = "FrmCountSuitBuy";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "计次套餐办理";
+        }
+    }
+}

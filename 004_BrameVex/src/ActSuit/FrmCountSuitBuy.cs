@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmCountSuitBuy : ControlLibs.BaseForm
+    {
+        public FrmCountSuitBuy()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmCountSuitList : ControlLibs.BaseForm
+    {
+        public FrmCountSuitList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmCountSuitRecord : ControlLibs.BaseForm
+    {
+        public FrmCountSuitRecord()
+        {
+            InitializeComponent();
+        }
+    }
+}

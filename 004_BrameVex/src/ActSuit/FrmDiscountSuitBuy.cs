@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmDiscountSuitBuy : ControlLibs.BaseForm
+    {
+        public FrmDiscountSuitBuy()
+        {
+            InitializeComponent();
+        }
+    }
+}

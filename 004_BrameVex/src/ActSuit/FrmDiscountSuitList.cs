@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmDiscountSuitList : ControlLibs.BaseForm
+    {
+        public FrmDiscountSuitList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace BrameVex.ActSuit
+{
+    partial class FrmDiscountSuitRecord
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Name = "FrmDiscountSuitRecord";
+            this.Text = "折扣套餐列表";
+        }
+    }
+}

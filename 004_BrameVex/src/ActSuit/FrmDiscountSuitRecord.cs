@@ -1,0 +1,10 @@
+namespace BrameVex.ActSuit
+{
+    public partial class FrmDiscountSuitRecord : ControlLibs.BaseForm
+    {
+        public FrmDiscountSuitRecord()
+        {
+            InitializeComponent();
+        }
+    }
+}

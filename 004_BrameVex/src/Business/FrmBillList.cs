@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmBillList : ControlLibs.BaseForm
+    {
+        public FrmBillList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmCustBalanceList : ControlLibs.BaseForm
+    {
+        public FrmCustBalanceList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmFinanceBalanceAdvSum : ControlLibs.BaseForm
+    {
+        public FrmFinanceBalanceAdvSum()
+        {
+            InitializeComponent();
+        }
+    }
+}

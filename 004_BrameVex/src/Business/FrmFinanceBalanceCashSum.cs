@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmFinanceBalanceCashSum : ControlLibs.BaseForm
+    {
+        public FrmFinanceBalanceCashSum()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmFinanceBalanceList : ControlLibs.BaseForm
+    {
+        public FrmFinanceBalanceList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmFinanceBalanceMemberSum : ControlLibs.BaseForm
+    {
+        public FrmFinanceBalanceMemberSum()
+        {
+            InitializeComponent();
+        }
+    }
+}

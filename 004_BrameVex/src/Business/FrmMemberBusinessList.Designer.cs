@@ -1,0 +1,23 @@
+namespace BrameVex.Business
+{
+    partial class FrmMemberBusinessList
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Name = "FrmMemberBusinessList";
+            this.Text = "会员业务记录";
+        }
+    }
+}

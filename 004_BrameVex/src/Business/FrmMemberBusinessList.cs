@@ -1,0 +1,10 @@
+namespace BrameVex.Business
+{
+    public partial class FrmMemberBusinessList : ControlLibs.BaseForm
+    {
+        public FrmMemberBusinessList()
+        {
+            InitializeComponent();
+        }
+    }
+}

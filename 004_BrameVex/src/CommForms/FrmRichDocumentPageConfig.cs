@@ -1,0 +1,10 @@
+namespace BrameVex.CommForms
+{
+    public partial class FrmRichDocumentPageConfig : ControlLibs.BaseForm
+    {
+        public FrmRichDocumentPageConfig()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+namespace BrameVex.CommForms
+{
+    partial class FrmSaleStaffPickerSimple
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(480, 360);
+            this.Name = "FrmSaleStaffPickerSimple";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "销售员工选择";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.CommForms
+{
+    public partial class FrmSysLock : ControlLibs.BaseForm
+    {
+        public FrmSysLock()
+        {
+            InitializeComponent();
+        }
+    }
+}

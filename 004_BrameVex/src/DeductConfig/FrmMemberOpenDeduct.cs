@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmMemberOpenDeduct : ControlLibs.BaseForm
+    {
+        public FrmMemberOpenDeduct()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmMemberStoreDeduct : ControlLibs.BaseForm
+    {
+        public FrmMemberStoreDeduct()
+        {
+            InitializeComponent();
+        }
+    }
+}

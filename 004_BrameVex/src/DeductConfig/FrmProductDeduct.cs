@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmProductDeduct : ControlLibs.BaseForm
+    {
+        public FrmProductDeduct()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmProjectDeduct : ControlLibs.BaseForm
+    {
+        public FrmProjectDeduct()
+        {
+            InitializeComponent();
+        }
+    }
+}

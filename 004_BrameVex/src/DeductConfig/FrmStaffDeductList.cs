@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmStaffDeductList : ControlLibs.BaseForm
+    {
+        public FrmStaffDeductList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmStaffDeductSum : ControlLibs.BaseForm
+    {
+        public FrmStaffDeductSum()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace BrameVex.DeductConfig
+{
+    partial class FrmStaffPayroll
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Name = "FrmStaffPayroll";
+            this.Text = "工资制单";
+        }
+    }
+}

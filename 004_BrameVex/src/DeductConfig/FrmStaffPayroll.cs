@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmStaffPayroll : ControlLibs.BaseForm
+    {
+        public FrmStaffPayroll()
+        {
+            InitializeComponent();
+        }
+    }
+}

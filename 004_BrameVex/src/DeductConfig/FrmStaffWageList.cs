@@ -1,0 +1,10 @@
+namespace BrameVex.DeductConfig
+{
+    public partial class FrmStaffWageList : ControlLibs.BaseForm
+    {
+        public FrmStaffWageList()
+        {
+            InitializeComponent();
+        }
+    }
+}

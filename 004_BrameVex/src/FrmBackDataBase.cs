@@ -1,0 +1,10 @@
+namespace BrameVex
+{
+    public partial class FrmBackDataBase : ControlLibs.BaseForm
+    {
+        public FrmBackDataBase()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex
+{
+    public partial class FrmFullDown : ControlLibs.BaseForm
+    {
+        public FrmFullDown()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex
+{
+    public partial class FrmSetBillModule : ControlLibs.BaseForm
+    {
+        public FrmSetBillModule()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Member
+{
+    public partial class FrmMemberScoreChange : ControlLibs.BaseForm
+    {
+        public FrmMemberScoreChange()
+        {
+            InitializeComponent();
+        }
+    }
+}

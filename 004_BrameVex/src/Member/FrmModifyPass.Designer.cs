@@ -1,0 +1,24 @@
+namespace BrameVex.Member
+{
+    partial class FrmModifyPass
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(480, 360);
+            this.Name = "FrmModifyPass";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "会员密码修改";
+        }
+    }
+}

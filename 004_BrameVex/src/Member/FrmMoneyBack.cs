@@ -1,0 +1,10 @@
+namespace BrameVex.Member
+{
+    public partial class FrmMoneyBack : ControlLibs.BaseForm
+    {
+        public FrmMoneyBack()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Member
+{
+    public partial class FrmRepay : ControlLibs.BaseForm
+    {
+        public FrmRepay()
+        {
+            InitializeComponent();
+        }
+    }
+}

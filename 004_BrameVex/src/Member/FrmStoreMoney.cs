@@ -1,0 +1,10 @@
+namespace BrameVex.Member
+{
+    public partial class FrmStoreMoney : ControlLibs.BaseForm
+    {
+        public FrmStoreMoney()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmAoutSoft : ControlLibs.BaseForm
+    {
+        public FrmAoutSoft()
+        {
+            InitializeComponent();
+        }
+    }
+}

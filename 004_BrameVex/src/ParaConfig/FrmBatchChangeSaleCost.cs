@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmBatchChangeSaleCost : ControlLibs.BaseForm
+    {
+        public FrmBatchChangeSaleCost()
+        {
+            InitializeComponent();
+        }
+    }
+}

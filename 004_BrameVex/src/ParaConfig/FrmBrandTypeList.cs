@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmBrandTypeList : ControlLibs.BaseForm
+    {
+        public FrmBrandTypeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

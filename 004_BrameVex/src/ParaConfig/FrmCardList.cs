@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmCardList : ControlLibs.BaseForm
+    {
+        public FrmCardList()
+        {
+            InitializeComponent();
+        }
+    }
+}

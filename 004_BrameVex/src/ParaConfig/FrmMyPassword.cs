@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmMyPassword : ControlLibs.BaseForm
+    {
+        public FrmMyPassword()
+        {
+            InitializeComponent();
+        }
+    }
+}

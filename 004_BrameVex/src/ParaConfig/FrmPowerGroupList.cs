@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmPowerGroupList : ControlLibs.BaseForm
+    {
+        public FrmPowerGroupList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmPrintConfig : ControlLibs.BaseForm
+    {
+        public FrmPrintConfig()
+        {
+            InitializeComponent();
+        }
+    }
+}

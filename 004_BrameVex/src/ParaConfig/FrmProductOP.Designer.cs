@@ -1,0 +1,24 @@
+namespace BrameVex.ParaConfig
+{
+    partial class FrmProductOP
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(480, 360);
+            this.Name = "FrmProductOP";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "商品设置";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmProductScoreScale : ControlLibs.BaseForm
+    {
+        public FrmProductScoreScale()
+        {
+            InitializeComponent();
+        }
+    }
+}

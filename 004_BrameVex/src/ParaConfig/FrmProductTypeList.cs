@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmProductTypeList : ControlLibs.BaseForm
+    {
+        public FrmProductTypeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

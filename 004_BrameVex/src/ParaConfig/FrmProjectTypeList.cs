@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmProjectTypeList : ControlLibs.BaseForm
+    {
+        public FrmProjectTypeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

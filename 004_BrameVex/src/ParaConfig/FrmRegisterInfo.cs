@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmRegisterInfo : ControlLibs.BaseForm
+    {
+        public FrmRegisterInfo()
+        {
+            InitializeComponent();
+        }
+    }
+}

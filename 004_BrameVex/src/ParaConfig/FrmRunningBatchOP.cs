@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmRunningBatchOP : ControlLibs.BaseForm
+    {
+        public FrmRunningBatchOP()
+        {
+            InitializeComponent();
+        }
+    }
+}

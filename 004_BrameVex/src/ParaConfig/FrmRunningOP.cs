@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmRunningOP : ControlLibs.BaseForm
+    {
+        public FrmRunningOP()
+        {
+            InitializeComponent();
+        }
+    }
+}

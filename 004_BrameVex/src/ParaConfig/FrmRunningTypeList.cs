@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmRunningTypeList : ControlLibs.BaseForm
+    {
+        public FrmRunningTypeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ParaConfig
+{
+    public partial class FrmStaffGradeList : ControlLibs.BaseForm
+    {
+        public FrmStaffGradeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.PloyConfig
+{
+    public partial class FrmPloyBirthList : ControlLibs.BaseForm
+    {
+        public FrmPloyBirthList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.PloyConfig
+{
+    public partial class FrmPloyDiscountList : ControlLibs.BaseForm
+    {
+        public FrmPloyDiscountList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.PloyConfig
+{
+    public partial class FrmPloyScoreList : ControlLibs.BaseForm
+    {
+        public FrmPloyScoreList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.PloyConfig
+{
+    public partial class FrmPloyStoreList : ControlLibs.BaseForm
+    {
+        public FrmPloyStoreList()
+        {
+            InitializeComponent();
+        }
+    }
+}

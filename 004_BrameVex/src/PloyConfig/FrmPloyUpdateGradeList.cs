@@ -1,0 +1,10 @@
+namespace BrameVex.PloyConfig
+{
+    public partial class FrmPloyUpdateGradeList : ControlLibs.BaseForm
+    {
+        public FrmPloyUpdateGradeList()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmBalanceAlert : ControlLibs.BaseForm
+    {
+        public FrmBalanceAlert()
+        {
+            InitializeComponent();
+        }
+    }
+}

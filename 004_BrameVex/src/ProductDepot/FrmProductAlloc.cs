@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductAlloc : ControlLibs.BaseForm
+    {
+        public FrmProductAlloc()
+        {
+            InitializeComponent();
+        }
+    }
+}

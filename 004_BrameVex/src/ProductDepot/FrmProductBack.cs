@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductBack : ControlLibs.BaseForm
+    {
+        public FrmProductBack()
+        {
+            InitializeComponent();
+        }
+    }
+}

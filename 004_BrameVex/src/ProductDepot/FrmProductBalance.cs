@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductBalance : ControlLibs.BaseForm
+    {
+        public FrmProductBalance()
+        {
+            InitializeComponent();
+        }
+    }
+}

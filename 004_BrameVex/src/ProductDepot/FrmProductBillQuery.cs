@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductBillQuery : ControlLibs.BaseForm
+    {
+        public FrmProductBillQuery()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductBind : ControlLibs.BaseForm
+    {
+        public FrmProductBind()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductCheck : ControlLibs.BaseForm
+    {
+        public FrmProductCheck()
+        {
+            InitializeComponent();
+        }
+    }
+}

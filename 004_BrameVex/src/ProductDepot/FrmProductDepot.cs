@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductDepot : ControlLibs.BaseForm
+    {
+        public FrmProductDepot()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductIn : ControlLibs.BaseForm
+    {
+        public FrmProductIn()
+        {
+            InitializeComponent();
+        }
+    }
+}

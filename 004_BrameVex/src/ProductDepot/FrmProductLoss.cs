@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductLoss : ControlLibs.BaseForm
+    {
+        public FrmProductLoss()
+        {
+            InitializeComponent();
+        }
+    }
+}

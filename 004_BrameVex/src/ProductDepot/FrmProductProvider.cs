@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductProvider : ControlLibs.BaseForm
+    {
+        public FrmProductProvider()
+        {
+            InitializeComponent();
+        }
+    }
+}

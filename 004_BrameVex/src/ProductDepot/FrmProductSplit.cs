@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductSplit : ControlLibs.BaseForm
+    {
+        public FrmProductSplit()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductStat : ControlLibs.BaseForm
+    {
+        public FrmProductStat()
+        {
+            InitializeComponent();
+        }
+    }
+}

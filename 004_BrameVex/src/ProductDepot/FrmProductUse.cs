@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot
+{
+    public partial class FrmProductUse : ControlLibs.BaseForm
+    {
+        public FrmProductUse()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ProductDepot.Report
+{
+    public partial class FrmDepotReport : ControlLibs.BaseForm
+    {
+        public FrmDepotReport()
+        {
+            InitializeComponent();
+        }
+    }
+}

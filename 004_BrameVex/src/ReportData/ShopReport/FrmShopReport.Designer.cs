@@ -1,0 +1,23 @@
+namespace BrameVex.ReportData.ShopReport
+{
+    partial class FrmShopReport
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.Name = "FrmShopReport";
+            this.Text = "店务报表";
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ReportData.ShopReport
+{
+    public partial class FrmShopReport : ControlLibs.BaseForm
+    {
+        public FrmShopReport()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.ReportData.SumReport
+{
+    public partial class FrmSumReport : ControlLibs.BaseForm
+    {
+        public FrmSumReport()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsAccountBind : ControlLibs.BaseForm
+    {
+        public FrmSmsAccountBind()
+        {
+            InitializeComponent();
+        }
+    }
+}

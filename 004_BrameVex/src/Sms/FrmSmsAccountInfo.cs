@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsAccountInfo : ControlLibs.BaseForm
+    {
+        public FrmSmsAccountInfo()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsBatchSend : ControlLibs.BaseForm
+    {
+        public FrmSmsBatchSend()
+        {
+            InitializeComponent();
+        }
+    }
+}

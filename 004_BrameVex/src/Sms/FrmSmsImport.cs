@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsImport : ControlLibs.BaseForm
+    {
+        public FrmSmsImport()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsList : ControlLibs.BaseForm
+    {
+        public FrmSmsList()
+        {
+            InitializeComponent();
+        }
+    }
+}

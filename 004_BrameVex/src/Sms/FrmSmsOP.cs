@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsOP : ControlLibs.BaseForm
+    {
+        public FrmSmsOP()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace BrameVex.Sms
+{
+    public partial class FrmSmsTemplateList : ControlLibs.BaseForm
+    {
+        public FrmSmsTemplateList()
+        {
+            InitializeComponent();
+        }
+    }
+}
