@@ -67,12 +67,12 @@ namespace FuncUtility
         }
 
         /// <summary>
-        /// 解析日期字符串，失败返回今天
+        /// 解析日期字符串；插件数据中时间的':'已被去掉，此时只取日期部分；失败返回今天
         /// </summary>
         public static DateTime GetDateTimeFromString(string s)
         {
             DateTime dt;
-            if (DateTime.TryParse(s, out dt))
+            if (s != null && (DateTime.TryParse(s, out dt) || DateTime.TryParse(s.Trim().Split(' ')[0], out dt)))
             {
                 return dt;
             }
