@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.ButtonEx
+{
+    public class ButtonEx : Button
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.CheckedListBoxEx
+{
+    public class CheckedListBoxEx : CheckedListBox
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.ComboBoxEx
+{
+    public class ComboBoxEx : ComboBox
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.ContextMenuStripEx
+{
+    public class ContextMenuStripEx : ContextMenuStrip
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.DataGridViewNiceEx
+{
+    public class DataGridViewNiceEx : DataGridView
+    {
+    }
+}

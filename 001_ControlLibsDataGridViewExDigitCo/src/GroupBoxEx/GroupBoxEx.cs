@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.GroupBoxEx
+{
+    public class GroupBoxEx : GroupBox
+    {
+    }
+}

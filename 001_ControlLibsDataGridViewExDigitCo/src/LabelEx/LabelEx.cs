@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.LabelEx
+{
+    public class LabelEx : Label
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.LinkLabelEx
+{
+    public class LinkLabelEx : LinkLabel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.ListViewEx
+{
+    public class ListViewEx : ListView
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.NumericUpDownEx
+{
+    public class NumericUpDownEx : NumericUpDown
+    {
+    }
+}

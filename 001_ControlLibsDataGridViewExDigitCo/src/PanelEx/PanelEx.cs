@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.PanelEx
+{
+    public class PanelEx : Panel
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.StatusStripEx
+{
+    public class StatusStripEx : StatusStrip
+    {
+    }
+}

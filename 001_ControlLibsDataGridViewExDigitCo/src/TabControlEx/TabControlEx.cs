@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.TabControlEx
+{
+    public class TabControlEx : TabControl
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.TextBoxEx
+{
+    public class TextBoxEx : TextBox
+    {
+    }
+}

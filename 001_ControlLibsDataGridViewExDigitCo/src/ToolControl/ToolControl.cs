@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.ToolControl
+{
+    public class ToolControl : UserControl
+    {
+    }
+}

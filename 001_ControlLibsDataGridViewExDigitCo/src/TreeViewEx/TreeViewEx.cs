@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.TreeViewEx
+{
+    public class TreeViewEx : TreeView
+    {
+    }
+}

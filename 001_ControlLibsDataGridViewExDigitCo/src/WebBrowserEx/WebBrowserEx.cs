@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace ControlLibs.WebBrowserEx
+{
+    public class WebBrowserEx : WebBrowser
+    {
+    }
+}
