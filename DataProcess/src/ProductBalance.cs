@@ -1,0 +1,41 @@
+using System;
+
+namespace DataProcess
+{
+    /// <summary>
+    /// 库存：ProductBalance 表每个仓库每个产品一行（DepotID, ProductID, Balance）
+    /// </summary>
+    public class ProductBalance : BaseProcess
+    {
+        /// <summary>
+        /// 低于产品警戒库存的库存行数；""表示不限
+        /// </summary>
+        public long CountAlertItem(string depotID, string productID)
+        {
+            return Convert.ToInt64(GetDbUtility().ExecuteScalar("select count(*) from ProductBalance b join Product p on p.GID=b.ProductID"
+                + " where b.Balance<p.AlertThreshold and ({0}='' or b.DepotID={0}) and ({1}='' or b.ProductID={1})", depotID, productID));
+        }
+
+        public decimal GetBalance(string depotID, string productID)
+        {
+            return Convert.ToDecimal(GetDbUtility().ExecuteScalar("select ifnull(sum(Balance),0) from ProductBalance where DepotID={0} and ProductID={1}", depotID, productID));
+        }
+
+        /// <summary>
+        /// 销售出库：减少该仓库（""为默认仓库）的库存，库存是否足够由调用方判断
+        /// </summary>
+        public bool SaleProduct(string productID, string productName, decimal amount, decimal price, string billCode, DateTime time, string remark, string operatorID, string operatorName, string depotID)
+        {
+            if (depotID == null || depotID == "")
+            {
+                depotID = Convert.ToString(GetDbUtility().ExecuteScalar("select GID from ProductDepot order by IsDefault desc limit 1"));
+            }
+            if (GetDbUtility().ExecuteNonQuery("update ProductBalance set Balance=Balance-{0} where DepotID={1} and ProductID={2}", amount, depotID, productID) > 0)
+            {
+                return true;
+            }
+            return GetDbUtility().ExecuteNonQuery("insert into ProductBalance (GID, DepotID, ProductID, Balance) values ({0},{1},{2},{3})",
+                FuncUtility.Utils.GID, depotID, productID, -amount) > 0;
+        }
+    }
+}

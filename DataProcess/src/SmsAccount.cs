@@ -1,0 +1,15 @@
+using Entity;
+
+namespace DataProcess
+{
+    public class SmsAccount : BaseProcess
+    {
+        /// <summary>
+        /// 本地绑定的短信账户，未绑定时AccountName为""
+        /// </summary>
+        public SmsAccountInfo GetItem()
+        {
+            return GetItemBySql<SmsAccountInfo>("select * from SmsAccount limit 1");
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using Entity;
+
+namespace DataProcess
+{
+    public class SmsTemplate : BaseProcess
+    {
+        /// <summary>
+        /// 生日祝福模板，无则TypeName为""
+        /// </summary>
+        public SmsTemplateInfo GetBirthItem()
+        {
+            return GetItemByTypeName("生日祝福");
+        }
+
+        public SmsTemplateInfo GetItemByTypeName(string typeName)
+        {
+            return GetItemBySql<SmsTemplateInfo>("select * from SmsTemplate where TypeName={0}", typeName);
+        }
+
+        /// <summary>
+        /// 项目类别的回访模板（模板类型名即项目类别名），无则GID为""
+        /// </summary>
+        public SmsTemplateInfo GetProjectTypeItem(string projectTypeID)
+        {
+            return GetItemBySql<SmsTemplateInfo>("select s.* from SmsTemplate s join ProjectType t on t.TypeName=s.TypeName where t.GID={0}", projectTypeID);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using PublicEntity;
+
+namespace DataProcess
+{
+    public class SoftAccount : BaseProcess
+    {
+        /// <summary>
+        /// 本地唯一的店铺账户
+        /// </summary>
+        public SoftAccountInfo GetItem()
+        {
+            return GetItemBySql<SoftAccountInfo>("select * from SoftAccount order by ID limit 1");
+        }
+    }
+}

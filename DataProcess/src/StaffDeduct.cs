@@ -1,0 +1,65 @@
+using System;
+using System.Data;
+using Entity;
+
+namespace DataProcess
+{
+    /// <summary>
+    /// 员工提成；DeductType 0 服务，1 销售，2 开户续卡，3 存款续费，4 发放套餐
+    /// </summary>
+    public class StaffDeduct : BaseProcess
+    {
+        public bool Add(StaffDeductInfo item)
+        {
+            return AddItem("StaffDeduct", item);
+        }
+
+        /// <summary>
+        /// 开户续卡提成（按业务单号关联会员日志）
+        /// </summary>
+        public DataTable GetStaffCardSale(DateTime start, DateTime end, string searchType, string searchKey, long shopID)
+        {
+            return Report("select sd.GID, sd.BillCode, l.CreateTime, sd.StaffName, sd.TotalPerforAmt, l.MemberName, l.CardNumber, l.LogType, l.LogContent, l.OperatorName"
+                + " from StaffDeduct sd join MemberLog l on l.BillCode=sd.BillCode", "l", 2, start, end, searchType, searchKey, shopID);
+        }
+
+        /// <summary>
+        /// 存款续费提成（按业务单号关联会员资金记录）
+        /// </summary>
+        public DataTable GetStaffStore(DateTime start, DateTime end, string searchType, string searchKey, long shopID)
+        {
+            return Report("select sd.GID, sd.BillCode, m.CreateTime, sd.StaffName, sd.TotalPerforAmt, m.MemberName, m.CardNumber, m.BalanceIncrease, m.BizType, m.BizReason, m.OperatorName"
+                + " from StaffDeduct sd join MemberBusiness m on m.BillCode=sd.BillCode", "m", 3, start, end, searchType, searchKey, shopID);
+        }
+
+        /// <summary>
+        /// 发放套餐提成；suitType "计次"或"折扣"，套餐金额为该单的收入合计
+        /// </summary>
+        public DataTable GetStaffSuit(DateTime start, DateTime end, string searchType, string searchKey, string suitType, long shopID)
+        {
+            string suitTable = suitType == "折扣" ? "MemberDiscountSuit" : "MemberCountSuit";
+            return Report("select sd.GID, sd.BillCode, l.CreateTime, sd.StaffName, sd.TotalPerforAmt, ms.SuitName,"
+                + " (select ifnull(sum(f.Income),0) from FinanceBalance f where f.BillCode=sd.BillCode) as SuitFee, l.OperatorName"
+                + " from StaffDeduct sd join " + suitTable + " ms on ms.BillCode=sd.BillCode join MemberLog l on l.BillCode=sd.BillCode",
+                "l", 4, start, end, searchType, searchKey, shopID);
+        }
+
+        // 时间、类型、关键字、店铺条件；结果表属于一个DataSet
+        private DataTable Report(string select, string alias, int deductType, DateTime start, DateTime end, string searchType, string searchKey, long shopID)
+        {
+            string sql = select + " where sd.DeductType={0} and " + alias + ".CreateTime>={1} and " + alias + ".CreateTime<={2}"
+                + " and ({4}=0 or " + alias + ".ShopName=(select ShopName from SoftAccount where ID={4}))";
+            if (searchType == "业务单号")
+            {
+                sql += " and sd.BillCode like {3}";
+            }
+            else if (searchType == "员工姓名")
+            {
+                sql += " and sd.StaffName like {3}";
+            }
+            sql += " order by " + alias + ".CreateTime";
+            DataSet ds = GetDbUtility().ExecuteDataSet(sql, deductType, start, end, "%" + searchKey + "%", shopID);
+            return ds.Tables[0];
+        }
+    }
+}
