@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -47,7 +46,6 @@ namespace ControlLibs.GroupBoxNiceEx
         public int ShadowThickness { get { return _ShadowThickness; } set { _ShadowThickness = value; Invalidate(); } }
 
         //Text与GroupTitle是同一个值
-        [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public override string Text { get { return GroupTitle; } set { GroupTitle = value; } }
 
         private static GraphicsPath RoundRect(RectangleF r, float radius)
