@@ -70,7 +70,7 @@ namespace DataProcess
 
         private static string Cell(string text, bool bold)
         {
-            return @"\pard\intbl\ql\ulnone" + (bold ? @"\b" : @"\b0") + @"\f0\fs20 " + Utils.GetRichTextBoxString(text) + @"\cell";
+            return @"\pard\intbl\ql\ulnone" + (bold ? @"\b" : @"\b0") + @"\f0\fs20 " + Utils.GetRichTextBoxString(text) + @" \cell";
         }
     }
 }
