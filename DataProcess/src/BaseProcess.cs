@@ -232,6 +232,10 @@ namespace DataProcess
                     key = StoredValue(p, info);
                     continue;
                 }
+                if (p.PropertyType == typeof(DateTime) && (DateTime)p.GetValue(info, null) == DateTime.MinValue)
+                {
+                    continue;//未赋值的时间不覆盖
+                }
                 sets.Add(p.Name + "={" + values.Count + "}");
                 values.Add(StoredValue(p, info));
             }
@@ -282,7 +286,46 @@ namespace DataProcess
             {
                 return Convert.ToInt32(v);
             }
+            if (v is DateTime && (DateTime)v == DateTime.MinValue)
+            {
+                return null;
+            }
             return v;
+        }
+
+        /// <summary>
+        /// 当前店名（SoftAccountID对应的账户），写入记录的办理店
+        /// </summary>
+        protected static string CurrentShopName()
+        {
+            object o = GetDbUtility().ExecuteScalar("select ShopName from SoftAccount where ID={0}", SoftAccountID);
+            return o == null || o == DBNull.Value ? "" : o.ToString();
+        }
+
+        /// <summary>
+        /// 店面条件：第n个参数为店ID，0为所有店；未记店名的记录算本地
+        /// </summary>
+        protected static string ShopWhere(string column, int n)
+        {
+            return "({" + n + "}=0 or " + column + "='' or " + column + "=(select ShopName from SoftAccount where ID={" + n + "}))";
+        }
+
+        /// <summary>
+        /// 报表查询：sql以where条件结尾；时间含两端；keyColumns逗号分隔，依次对应业务单号、会员姓名、会员卡号、员工姓名（空为不支持）；more为{4}起的参数
+        /// </summary>
+        protected static T[] ReportSearch<T>(string sql, string timeColumn, string shopColumn, string keyColumns,
+            DateTime start, DateTime end, string searchType, string searchKey, long shopID, params object[] more) where T : new()
+        {
+            sql += " and " + timeColumn + ">={0} and " + timeColumn + "<={1} and " + ShopWhere(shopColumn, 2);
+            int k = Array.IndexOf(new string[] { "业务单号", "会员姓名", "会员卡号", "员工姓名" }, searchType);
+            string[] cols = (keyColumns + ",,,").Split(',');
+            if (k >= 0 && cols[k] != "" && !string.IsNullOrEmpty(searchKey))
+            {
+                sql += " and " + cols[k] + " like {3}";
+            }
+            ArrayList values = new ArrayList(new object[] { start, end, shopID, "%" + searchKey + "%" });
+            values.AddRange(more);
+            return GetListBySql<T>(sql + " order by " + timeColumn, values.ToArray());
         }
 
         // 数据库值转为属性类型，无法转换时返回null

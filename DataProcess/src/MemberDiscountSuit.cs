@@ -1,0 +1,27 @@
+using Entity;
+
+namespace DataProcess
+{
+    /// <summary>
+    /// 会员购买的折扣套餐
+    /// </summary>
+    public class MemberDiscountSuit : BaseProcess
+    {
+        public MemberDiscountSuitInfo GetItem(string gid)
+        {
+            return GetItemBySql<MemberDiscountSuitInfo>("select * from MemberDiscountSuit where GID={0}", gid);
+        }
+
+        /// <summary>
+        /// 保存剩余金额；未找到的对象（GID为""）不做处理
+        /// </summary>
+        public bool Update(MemberDiscountSuitInfo item)
+        {
+            if (string.IsNullOrEmpty(item.GID))
+            {
+                return false;
+            }
+            return GetDbUtility().ExecuteNonQuery("update MemberDiscountSuit set BalanceFee={0} where GID={1}", item.BalanceFee, item.GID) > 0;
+        }
+    }
+}
