@@ -54,7 +54,7 @@ namespace BrameVex.Tests
             }
         }
 
-        [Fact(Skip = "主库还没有 ProductBalance 表：需要 Entity.ProductBalanceInfo（GID, DepotID, ProductID, Balance）")]
+        [Fact]
         public void SaleProductLowersTheDepotStock()
         {
             string product = Utils.GID, depot = Utils.GID;
