@@ -73,5 +73,15 @@ namespace DataProcess
         {
             return GetDbUtility().ExecuteNonQuery("delete from Brand where GID={0}", gid) > 0;
         }
+
+        public bool Add(BrandInfo item)
+        {
+            return AddItem("Brand", item);
+        }
+
+        public bool Update(BrandInfo item)
+        {
+            return UpdateItem("Brand", item, "GID");
+        }
     }
 }

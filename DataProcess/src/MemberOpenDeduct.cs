@@ -22,5 +22,24 @@ namespace DataProcess
         {
             return UpdateItem("MemberOpenDeduct", item, "GID");
         }
+
+        /// <summary>
+        /// 规则列表（带两个等级名称）；等级已删除的规则不列出
+        /// </summary>
+        public MemberOpenDeductInfo[] GetList()
+        {
+            return GetListBySql<MemberOpenDeductInfo>("select d.*, m.GradeName as MemberGradeName, s.GradeName as StaffGradeName from MemberOpenDeduct d"
+                + " join MemberGrade m on m.GID=d.MemberGradeID join StaffGrade s on s.GID=d.StaffGradeID order by m.GradeName, s.GradeName");
+        }
+
+        public MemberOpenDeductInfo GetItem(string gid)
+        {
+            return GetItemBySql<MemberOpenDeductInfo>("select * from MemberOpenDeduct where GID={0}", gid);
+        }
+
+        public bool Delete(string gid)
+        {
+            return GetDbUtility().ExecuteNonQuery("delete from MemberOpenDeduct where GID={0}", gid) > 0;
+        }
     }
 }

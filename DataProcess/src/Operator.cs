@@ -70,5 +70,15 @@ namespace DataProcess
             }
             return power;
         }
+
+        public bool Add(OperatorInfo item)
+        {
+            return AddItem("Operator", item);
+        }
+
+        public bool Update(OperatorInfo item)
+        {
+            return UpdateItem("Operator", item, "GID");
+        }
     }
 }

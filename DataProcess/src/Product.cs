@@ -33,5 +33,37 @@ namespace DataProcess
         {
             return GetDbUtility().ExecuteNonQuery("delete from Product where GID={0}", gid) > 0;
         }
+
+        public bool Add(ProductInfo item)
+        {
+            return AddItem("Product", item);
+        }
+
+        public bool Update(ProductInfo item)
+        {
+            return UpdateItem("Product", item, "GID");
+        }
+
+        /// <summary>
+        /// 设置积分比例；失败时抛出异常（调用方在事务中回滚）
+        /// </summary>
+        public void UpdateScale(string gid, decimal scale)
+        {
+            if (GetDbUtility().ExecuteNonQuery("update Product set ScoreScale={1} where GID={0}", gid, scale) == 0)
+            {
+                throw new System.InvalidOperationException("产品不存在：" + gid);
+            }
+        }
+
+        /// <summary>
+        /// 设置配送价格；失败时抛出异常（调用方在事务中回滚）
+        /// </summary>
+        public void UpdateSaleCost(string gid, decimal saleCost)
+        {
+            if (GetDbUtility().ExecuteNonQuery("update Product set SaleCost={1} where GID={0}", gid, saleCost) == 0)
+            {
+                throw new System.InvalidOperationException("产品不存在：" + gid);
+            }
+        }
     }
 }

@@ -42,5 +42,15 @@ namespace DataProcess
                 throw new InvalidOperationException("项目不存在：" + gid);
             }
         }
+
+        public bool Add(ProjectInfo item)
+        {
+            return AddItem("Project", item);
+        }
+
+        public bool Update(ProjectInfo item)
+        {
+            return UpdateItem("Project", item, "GID");
+        }
     }
 }

@@ -26,5 +26,10 @@ namespace DataProcess
         {
             return GetDbUtility().ExecuteNonQuery("update Running set Status={1} where StaffID={0}", staffID, status) > 0;
         }
+
+        public bool Add(RunningInfo item)
+        {
+            return AddItem("Running", item);
+        }
     }
 }

@@ -30,5 +30,15 @@ namespace DataProcess
         {
             return GetDbUtility().ExecuteNonQuery("delete from Staff where GID={0}", gid) > 0;
         }
+
+        public bool Add(StaffInfo item)
+        {
+            return AddItem("Staff", item);
+        }
+
+        public bool Update(StaffInfo item)
+        {
+            return UpdateItem("Staff", item, "GID");
+        }
     }
 }
