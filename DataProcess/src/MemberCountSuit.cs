@@ -8,6 +8,14 @@ namespace DataProcess
     public class MemberCountSuit : BaseProcess
     {
         /// <summary>
+        /// 会员的套餐（售卡单号见于该会员的会员日志）
+        /// </summary>
+        public MemberCountSuitInfo[] GetListByMember(string memberID)
+        {
+            return GetListBySql<MemberCountSuitInfo>("select * from MemberCountSuit where BillCode in (select BillCode from MemberLog where MemberID={0} and BillCode<>'') order by rowid", memberID);
+        }
+
+        /// <summary>
         /// 按会员套餐GID（BillItemInfo.SuitRefererID）
         /// </summary>
         public MemberCountSuitInfo GetItem(string gid)

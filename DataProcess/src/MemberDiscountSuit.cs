@@ -7,6 +7,14 @@ namespace DataProcess
     /// </summary>
     public class MemberDiscountSuit : BaseProcess
     {
+        /// <summary>
+        /// 会员的套餐（售卡单号见于该会员的会员日志）
+        /// </summary>
+        public MemberDiscountSuitInfo[] GetListByMember(string memberID)
+        {
+            return GetListBySql<MemberDiscountSuitInfo>("select * from MemberDiscountSuit where BillCode in (select BillCode from MemberLog where MemberID={0} and BillCode<>'') order by rowid", memberID);
+        }
+
         public MemberDiscountSuitInfo GetItem(string gid)
         {
             return GetItemBySql<MemberDiscountSuitInfo>("select * from MemberDiscountSuit where GID={0}", gid);
