@@ -8,11 +8,11 @@ namespace DataProcess
     public class MemberCountSuit : BaseProcess
     {
         /// <summary>
-        /// 会员的套餐（售卡单号见于该会员的会员日志）
+        /// 会员购买的全部套餐
         /// </summary>
         public MemberCountSuitInfo[] GetListByMember(string memberID)
         {
-            return GetListBySql<MemberCountSuitInfo>("select * from MemberCountSuit where BillCode in (select BillCode from MemberLog where MemberID={0} and BillCode<>'') order by rowid", memberID);
+            return GetListBySql<MemberCountSuitInfo>("select * from MemberCountSuit where MemberID={0} order by rowid", memberID);
         }
 
         /// <summary>
@@ -24,12 +24,12 @@ namespace DataProcess
         }
 
         /// <summary>
-        /// 保存剩余次数和项目剩余（按售卡单号和套餐）
+        /// 保存剩余次数和项目剩余
         /// </summary>
         public bool Update(MemberCountSuitInfo item)
         {
-            return GetDbUtility().ExecuteNonQuery("update MemberCountSuit set BalanceCount={0}, ProjectProperty={1} where BillCode={2} and SuitID={3}",
-                item.BalanceCount, item.ProjectProperty ?? "", item.BillCode, item.SuitID) > 0;
+            return GetDbUtility().ExecuteNonQuery("update MemberCountSuit set BalanceCount={0}, ProjectProperty={1} where GID={2}",
+                item.BalanceCount, item.ProjectProperty ?? "", item.GID) > 0;
         }
     }
 }

@@ -8,11 +8,11 @@ namespace DataProcess
     public class MemberDiscountSuit : BaseProcess
     {
         /// <summary>
-        /// 会员的套餐（售卡单号见于该会员的会员日志）
+        /// 会员购买的全部套餐
         /// </summary>
         public MemberDiscountSuitInfo[] GetListByMember(string memberID)
         {
-            return GetListBySql<MemberDiscountSuitInfo>("select * from MemberDiscountSuit where BillCode in (select BillCode from MemberLog where MemberID={0} and BillCode<>'') order by rowid", memberID);
+            return GetListBySql<MemberDiscountSuitInfo>("select * from MemberDiscountSuit where MemberID={0} order by rowid", memberID);
         }
 
         public MemberDiscountSuitInfo GetItem(string gid)
