@@ -207,5 +207,44 @@ namespace DataProcess
         {
             return GetDbUtility().ExecuteNonQuery("update Member set MemberPass={0} where GID={1}", password ?? "", gid) > 0;
         }
+
+        /// <summary>
+        /// 取款：余额减取款额，记资金变动；取款额超过余额时不办理
+        /// </summary>
+        public bool MoneyBack(MemberInfo mi, string billCode, string remark, decimal amount, string operatorID, string operatorName)
+        {
+            MemberInfo m = GetItem(mi.GID);
+            if (m.GID == "" || amount <= 0 || amount > m.Balance)
+            {
+                return false;
+            }
+            return GetDbUtility().ExecuteNonQuery("update Member set Balance={0} where GID={1}", m.Balance - amount, m.GID) > 0
+                && AddBusiness(m, billCode, "取款", remark, 0, amount, m.Balance - amount, 0, m.BalanceScore, operatorName);
+        }
+
+        /// <summary>
+        /// 还款：欠款减还款额，记欠款日志；还款额超过欠款时不办理
+        /// </summary>
+        public bool Repay(MemberInfo mi, decimal amount, string remark, string billCode, string operatorID, string operatorName)
+        {
+            MemberInfo m = GetItem(mi.GID);
+            if (m.GID == "" || amount <= 0 || amount > m.Overdraft)
+            {
+                return false;
+            }
+            MemberOverdraftLogInfo log = new MemberOverdraftLogInfo();
+            log.GID = FuncUtility.Utils.GID;
+            log.ShopName = CurrentShopName();
+            log.BillCode = billCode;
+            log.CreateTime = DateTime.Now;
+            log.MemberName = m.MemberName;
+            log.CardNumber = m.CardNumber;
+            log.Decrease = amount;
+            log.Overdraft = m.Overdraft - amount;
+            log.BizReason = remark;
+            log.OperatorName = operatorName;
+            return GetDbUtility().ExecuteNonQuery("update Member set Overdraft={0} where GID={1}", log.Overdraft, m.GID) > 0
+                && AddItem("MemberOverdraftLog", log);
+        }
     }
 }
