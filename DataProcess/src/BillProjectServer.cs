@@ -42,5 +42,10 @@ namespace DataProcess
                 + " from BillProjectServer s join BillMain b on b.BillCode=s.BillCode where b.InputTime>={0} and b.InputTime<={1}"
                 + " group by s.StaffID, s.StaffName order by s.StaffName", start, end).Tables[0];
         }
+
+        public bool Add(BillProjectServerInfo item)
+        {
+            return AddItem("BillProjectServer", item);
+        }
     }
 }
