@@ -101,5 +101,13 @@ namespace DataProcess
             string sql = Select + " left join Member m on m.GID=b.MemberID where " + (memberOnly ? "b.MemberID<>''" : "1=1");
             return ReportSearch<BillMainInfo>(sql, "b.InputTime", "b.ShopName", "b.BillCode,b.MemberName,m.CardNumber,", start, end, searchType, searchKey, shopID);
         }
+
+        /// <summary>
+        /// 本店未结账的商品销售单（无项目金额），最近的在前
+        /// </summary>
+        public BillMainInfo[] GetUnCheckOutProductSale(long shopID)
+        {
+            return GetListBySql<BillMainInfo>(Select + " where b.Status<>1 and b.ProjectFee=0 and " + ShopWhere("b.ShopName", 0) + " order by b.CreateTime desc", shopID);
+        }
     }
 }
