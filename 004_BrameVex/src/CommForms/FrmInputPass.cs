@@ -1,13 +1,34 @@
+using System;
+using System.Windows.Forms;
+using ControlLibs;
+
 namespace BrameVex.CommForms
 {
-    public partial class FrmInputPass : ControlLibs.BaseForm
+    /// <summary>
+    /// 会员密码验证：输入与会员密码一致才返回OK
+    /// </summary>
+    public partial class FrmInputPass : BaseForm
     {
-        private string memberPass;
+        private string MemberPass = "";
 
-        public FrmInputPass(string memberPass)
+        public FrmInputPass(string storedMemberPass)
         {
             InitializeComponent();
-            this.memberPass = memberPass;
+
+            this.MemberPass = storedMemberPass;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            if (this.txtPass.Text == MemberPass)
+            {
+                this.DialogResult = DialogResult.OK;
+                return;
+            }
+
+            this.lblInfo.Text = "会员密码不正确，请重新输入";
+            this.txtPass.Text = "";
+            this.txtPass.Focus();
         }
     }
 }
