@@ -125,7 +125,8 @@ CREATE TABLE FinanceBalance (
   MemberName TEXT NOT NULL DEFAULT '',
   OperatorID TEXT NOT NULL DEFAULT '',
   OperatorName TEXT NOT NULL DEFAULT '',
-  Remark TEXT NOT NULL DEFAULT ''
+  Remark TEXT NOT NULL DEFAULT '',
+  CreateTime DATETIME
 );
 CREATE TABLE MemberBusiness (
   GID TEXT PRIMARY KEY,

@@ -6,6 +6,7 @@ namespace DataProcess
     {
         public bool Add(FinanceBalanceInfo item)
         {
+            item.CreateTime = System.DateTime.Now;
             return AddItem("FinanceBalance", item);
         }
     }

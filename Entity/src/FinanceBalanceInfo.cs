@@ -1,3 +1,5 @@
+using System;
+
 namespace Entity
 {
     public class FinanceBalanceInfo
@@ -15,6 +17,7 @@ namespace Entity
         private string _OperatorID;
         private string _OperatorName;
         private string _Remark;
+        private DateTime _CreateTime;
         public string GID { get { return _GID; } set { _GID = value; } }
         public string BillCode { get { return _BillCode; } set { _BillCode = value; } }
         public decimal Income { get { return _Income; } set { _Income = value; } }
@@ -27,5 +30,6 @@ namespace Entity
         public string OperatorID { get { return _OperatorID; } set { _OperatorID = value; } }
         public string OperatorName { get { return _OperatorName; } set { _OperatorName = value; } }
         public string Remark { get { return _Remark; } set { _Remark = value; } }
+        public DateTime CreateTime { get { return _CreateTime; } set { _CreateTime = value; } }
     }
 }
