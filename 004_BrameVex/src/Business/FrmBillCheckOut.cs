@@ -39,7 +39,7 @@ namespace BrameVex.Business
         /// </summary>
         private bool IsCheckOuting = false;
         /// <summary>
-        /// Points spent on this bill, set at checkout when ScorePay is above zero.
+        /// Points spent on this bill, worked out again at each checkout attempt.
         /// </summary>
         private int MemberScoreDeduct = 0;
 
@@ -127,6 +127,8 @@ namespace BrameVex.Business
 
                 // Points payment is offered only when the grade exists and its ConvertRate is
                 // above zero. This also keeps BalanceScore ÷ ConvertRate from dividing by zero.
+                this.chkScorePay.Enabled = false;
+
                 if (mgi.GradeName != null && mgi.GradeName != "")
                 {
                     this.lblScoreDeduct.Text = "0分";
@@ -149,7 +151,7 @@ namespace BrameVex.Business
                 this.chkMemberCardPay.Checked = true;
 
                 //默认处理
-                if (mi.Balance > ShouldPay)
+                if (mi.Balance >= ShouldPay)
                 {
                     this.txtMemberCardPay.Text = ShouldPay.ToString();
                 }
@@ -639,6 +641,8 @@ namespace BrameVex.Business
             bmi.OverdraftPay = Utils.RoundDecimal(Utils.GetDecimal(this.txtOverdraftPay.Text), 4);
             bmi.ScorePay = Utils.RoundDecimal(Utils.GetDecimal(this.txtScorePay.Text), 4);
 
+            MemberScoreDeduct = 0;
+
             if (bmi.ScorePay > 0)
             {
                 // Points taken = ScorePay × the grade's ConvertRate, rounded to a whole point.
@@ -697,10 +701,6 @@ namespace BrameVex.Business
                 }
             }
 
-            // Set before the lock dialog and the transaction, so a second F5 or click during
-            // checkout returns at once.
-            IsCheckOuting = true;
-
             //会员业务办理加锁
             if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
             {
@@ -727,6 +727,9 @@ namespace BrameVex.Business
                     }
                 }
             }
+
+            // Set before the transaction, so a second F5 or click during checkout returns at once.
+            IsCheckOuting = true;
 
             // Every write from here to CommitTrans belongs to one transaction. Printing, the
             // success message and the unlock come after the commit, so none of them can undo a
@@ -1172,10 +1175,10 @@ namespace BrameVex.Business
                                     {
                                         int Tails = Utils.GetInt(Klp[2]);
 
-                                        // The middle field is added once per matching entry,
-                                        // whatever the UsageAmt. This total becomes the count-card
-                                        // income row written after the package loops.
-                                        countProjectPerfor = countProjectPerfor + Utils.GetDecimal(Klp[1]);//一次消费项目提成总额
+                                        // The middle field times UsageAmt is added per matching
+                                        // entry. This total becomes the count-card income row
+                                        // written after the package loops.
+                                        countProjectPerfor = countProjectPerfor + Utils.GetDecimal(Klp[1]) * bii[i].UsageAmt;//一次消费项目提成总额
 
                                         // When usage meets or exceeds the remaining count, the
                                         // entry is clamped to 0 instead of going negative.
@@ -1237,7 +1240,7 @@ namespace BrameVex.Business
                                     string[] Klp = Szp[j].Split(new char[] { ':' });
                                     if (Klp.Length == 3)
                                     {
-                                        countProjectPerfor = countProjectPerfor + Utils.GetDecimal(Klp[1]);//一次消费项目提成总额
+                                        countProjectPerfor = countProjectPerfor + Utils.GetDecimal(Klp[1]) * bii[i].UsageAmt;//一次消费项目提成总额
                                     }
                                 }
                             }
@@ -2412,7 +2415,7 @@ namespace BrameVex.Business
                             {
                                 FuncUtility.ChineseDate cd = new ChineseDate(dt.Year, dt.Month, dt.Day, null);
 
-                                if (str.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1
+                                if (str.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1
                                     && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
                                 {
                                     ProjectInfo pi = pj.GetItem(bii[i].ItemID);
@@ -2425,7 +2428,7 @@ namespace BrameVex.Business
                             }
                             else
                             {
-                                if (strs.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1
+                                if (strs.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1
                                     && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
                                 {
                                     ProjectInfo pi = pj.GetItem(bii[i].ItemID);
@@ -2491,7 +2494,7 @@ namespace BrameVex.Business
                             {
                                 FuncUtility.ChineseDate cd = new ChineseDate(dt.Year, dt.Month, dt.Day, null);
 
-                                if (str.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1
+                                if (str.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1
                                     && (pbi.ProductProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProductProperty == "all"))
                                 {
                                     ProductInfo pi = pr.GetItem(bii[i].ItemID);
@@ -2504,7 +2507,7 @@ namespace BrameVex.Business
                             }
                             else
                             {
-                                if (strs.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1)
+                                if (strs.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1)
                                 {
                                     if (pbi.ProductProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProductProperty == "all")
                                     {
@@ -2608,10 +2611,15 @@ namespace BrameVex.Business
 
             decimal OtherPaid = SumOtherPaid("txtScorePay");
 
-            // The box is then zeroed when the other methods already cover the bill.
+            // The box is then zeroed when the other methods already cover the bill, and capped at
+            // what is still due.
             if (OtherPaid >= ShouldPay)
             {
                 this.txtScorePay.Text = "0.0000";
+            }
+            else if (OtherPaid + Utils.GetDecimal(this.txtScorePay.Text) > ShouldPay)
+            {
+                this.txtScorePay.Text = Utils.RoundDecimal((ShouldPay - OtherPaid), 4).ToString();
             }
 
             UpdateTruePayAndBackFee();
