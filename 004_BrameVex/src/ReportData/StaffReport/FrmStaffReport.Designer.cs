@@ -188,19 +188,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvspList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvspList.Size = new System.Drawing.Size(770, 400);
             this.dgvspList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "PerforAmt"};
             this.dgvspList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvspList.SummaryRowSpace = 0;
             this.dgvspList.SummaryRowVisible = true;
@@ -379,19 +367,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvpsList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvpsList.Size = new System.Drawing.Size(770, 400);
             this.dgvpsList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "TurnCount", "PointCount"};
             this.dgvpsList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvpsList.SummaryRowSpace = 0;
             this.dgvpsList.SummaryRowVisible = true;
@@ -534,19 +510,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvsdList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvsdList.Size = new System.Drawing.Size(770, 400);
             this.dgvsdList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "PerforAmt"};
             this.dgvsdList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvsdList.SummaryRowSpace = 0;
             this.dgvsdList.SummaryRowVisible = true;
@@ -721,19 +685,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvsoList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvsoList.Size = new System.Drawing.Size(770, 400);
             this.dgvsoList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "TotalPerforAmt"};
             this.dgvsoList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvsoList.SummaryRowSpace = 0;
             this.dgvsoList.SummaryRowVisible = true;
@@ -908,19 +860,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvssList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvssList.Size = new System.Drawing.Size(770, 400);
             this.dgvssList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "TotalPerforAmt", "BalanceIncrease"};
             this.dgvssList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvssList.SummaryRowSpace = 0;
             this.dgvssList.SummaryRowVisible = true;
@@ -1095,19 +1035,7 @@ namespace BrameVex.ReportData.StaffReport
             this.dgvstList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dgvstList.Size = new System.Drawing.Size(770, 400);
             this.dgvstList.SummaryColumns = new string[] {
-        "OrigPrice",
-        "ShouldPay",
-        "ActualPay",
-        "CashPay",
-        "CreditCardPay",
-        "MemberCardPay",
-        "CouponPay",
-        "FreePay",
-        "OverdraftPay",
-        "CountSuitPay",
-        "DiscountSuitPay",
-        "CustNum",
-        "ConsumeScore"};
+        "TotalPerforAmt", "SuitFee"};
             this.dgvstList.SummaryRowBackColor = System.Drawing.Color.White;
             this.dgvstList.SummaryRowSpace = 0;
             this.dgvstList.SummaryRowVisible = true;

@@ -195,7 +195,7 @@ namespace BrameVex.ReportData.StaffReport
                 "CreateTime:开单时间:120",
                 "StaffName:员工姓名:70",
                 "StaffCode:员工编号:70",
-                "ProductName:项目名称:60",
+                "ProductName:产品名称:60",
                 "PerforAmt:销售业绩:60",
             };
             BaseProcess.FillDataGridView(dgvsdList, "GID", showHeader, ds, "StaffName,StaffCode");
