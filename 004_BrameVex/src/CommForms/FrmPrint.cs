@@ -124,6 +124,8 @@ namespace BrameVex.CommForms
         {
             try
             {
+                // 预览会换掉打印控制器，打印时换回
+                Doc.PrintController = new StandardPrintController();
                 for (int i = 0; i < Copies; i++)
                 {
                     Doc.Print();
@@ -141,30 +143,33 @@ namespace BrameVex.CommForms
         }
 
         /// <summary>
-        /// 逐行打印，每行用自己的字体和对齐方式，超出一页则续页
+        /// 逐行打印，每行用自己的字体和对齐方式，超出一页则续页。以磅为单位（PageBounds为1/100英寸），
+        /// 不用矩形排版：Mono下按默认单位或矩形排版会丢掉后面的行
         /// </summary>
         private void Doc_PrintPage(object sender, PrintPageEventArgs e)
         {
-            float x = e.PageBounds.Left + 5;
-            float y = e.PageBounds.Top + 5;
-            float width = e.PageBounds.Width - 10;
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            float x = e.PageBounds.Left * 0.72f + 4;
+            float y = e.PageBounds.Top * 0.72f + 4;
+            float width = e.PageBounds.Width * 0.72f - 8;
+            float bottom = e.PageBounds.Bottom * 0.72f;
 
             while (CurIndex < Items.Length)
             {
                 PrintItemInfo pii = Items[CurIndex];
                 Font font = pii.PrintFont == null ? this.Font : pii.PrintFont;
                 StringFormat sf = new StringFormat();
-                // Aligns与StringAlignment同序：左、中、右
+                // Aligns与StringAlignment同序：左、中、右，对齐点在行的左端、中点、右端
                 sf.Alignment = (StringAlignment)(int)pii.Align;
-                float height = Math.Max(e.Graphics.MeasureString(pii.PrintString, font, (int)width, sf).Height, font.GetHeight(e.Graphics));
+                float height = font.GetHeight(e.Graphics);
 
-                if (y + height > e.PageBounds.Bottom && y > e.PageBounds.Top + 5)
+                if (y + height > bottom && y > e.PageBounds.Top * 0.72f + 4)
                 {
                     e.HasMorePages = true;
                     return;
                 }
 
-                e.Graphics.DrawString(pii.PrintString, font, Brushes.Black, new RectangleF(x, y, width, height), sf);
+                e.Graphics.DrawString(pii.PrintString, font, Brushes.Black, x + width * (int)pii.Align / 2, y, sf);
                 y = y + height;
                 CurIndex++;
             }
