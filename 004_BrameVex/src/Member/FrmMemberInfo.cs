@@ -69,9 +69,9 @@ namespace BrameVex.Member
             AddInfo("累计充值", mi.TotalStore.ToString("C", GBL_NFI));
             AddInfo("累计消费", mi.TotalConsume.ToString("C", GBL_NFI));
             AddInfo("消费次数", mi.ConsumeTimes.ToString());
-            AddInfo("开卡时间", mi.CreateTime.ToString());
-            AddInfo("到期时间", mi.ExpireTime.ToString());
-            AddInfo("最后消费", mi.LastConsumeTime.ToString());
+            AddInfo("开卡时间", DateText(mi.CreateTime));
+            AddInfo("到期时间", DateText(mi.ExpireTime));
+            AddInfo("最后消费", DateText(mi.LastConsumeTime));
             AddInfo("所属店", mi.ShopName);
             AddInfo("备注", mi.Remark);
 
@@ -80,6 +80,11 @@ namespace BrameVex.Member
 
             string[] discountCols = { "GID:GID:100", "SuitName:折扣套餐:150", "BalanceFee:余额:80", "BillCode:购买单号:150" };
             BaseProcess.FillDataGridViewNoSort(this.dgvDiscountSuit, "GID", discountCols, BaseProcess.GetDataSet(new MemberDiscountSuit().GetListByMember(mi.GID)));
+        }
+
+        private static string DateText(DateTime d)
+        {
+            return d == DateTime.MinValue ? "" : d.ToString();
         }
 
         private void AddInfo(string name, string value)
