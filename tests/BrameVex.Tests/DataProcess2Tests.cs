@@ -14,21 +14,9 @@ namespace BrameVex.Tests
     [Collection("MainDb")]
     public class DataProcess2Tests
     {
-        // 测试宿主的 StartupPath 不是测试输出目录：主库在输出目录（schema\*.sql 所在处）准备一次，BaseProcess 指向它
         static DataProcess2Tests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            string db = Path.Combine(Path.Combine(dir, "data"), "main.db3");
-            lock (typeof(DbSetup))
-            {
-                if (AppDomain.CurrentDomain.GetData("MainDbPrepared") == null)
-                {
-                    File.Delete(db);
-                    DbSetup.Prepare(dir);
-                    AppDomain.CurrentDomain.SetData("MainDbPrepared", true);
-                }
-            }
-            typeof(BaseProcess).GetField("DbConnectString", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "Data Source=" + db);
+            TestEnv.Init();
         }
 
         [Fact]

@@ -11,21 +11,12 @@ using Xunit;
 
 namespace BrameVex.Tests
 {
+    [Collection("MainDb")]
     public class PlugInsTests
     {
-        // Under the test host Application.StartupPath is the SDK's TestHostNetFramework folder, so the
-        // database is prepared in the test output (where schema\*.sql is copied) and PlugInsBase is
-        // pointed at it.
         static PlugInsTests()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            string db = Path.Combine(Path.Combine(dir, "data"), "plugins.db3");
-            lock (typeof(DbSetup))
-            {
-                File.Delete(db);
-                DbSetup.Prepare(dir);
-            }
-            typeof(PlugInsBase).GetField("DbConnectString", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, "Data Source=" + db);
+            TestEnv.Init();
         }
 
         private static ModuleInfo Define(string columns, string rows)
