@@ -31,5 +31,19 @@ namespace DataProcess
             }
             return GetDbUtility().ExecuteNonQuery("update MemberDiscountSuit set BalanceFee={0} where GID={1}", item.BalanceFee, item.GID) > 0;
         }
+
+        public bool Add(MemberDiscountSuitInfo item)
+        {
+            return AddItem("MemberDiscountSuit", item);
+        }
+
+        /// <summary>
+        /// 会员套餐列表（含会员姓名、卡号和办理时间），按会员姓名、卡号或套餐名称模糊检索
+        /// </summary>
+        public System.Data.DataSet Search(string key)
+        {
+            return GetDbUtility().ExecuteDataSet("select s.*, m.MemberName, m.CardNumber, l.CreateTime from MemberDiscountSuit s join Member m on m.GID=s.MemberID"
+                + " left join MemberLog l on l.BillCode=s.BillCode where m.MemberName like {0} or m.CardNumber like {0} or s.SuitName like {0} order by s.rowid desc", "%" + key + "%");
+        }
     }
 }
