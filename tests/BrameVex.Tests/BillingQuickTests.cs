@@ -140,7 +140,8 @@ namespace BrameVex.Tests
             Sql("insert into Member (GID, MemberName, CardNumber, GradeID, Status, CreateTime) values ({0},{1},{2},{3},'正常',{4})", member, "会员" + k, k, grade, DateTime.Now);
             Sql("insert into MemberCountSuit (GID, MemberID, BillCode, SuitID, SuitName, BalanceCount, ProjectProperty) values ({0},{1},{2},'',{3},5,{4})",
                 count, member, "TC" + k, "计次" + k, project + ":30:2|");
-            Sql("insert into MemberDiscountSuit (GID, MemberID, BillCode, SuitID, SuitName, BalanceFee) values ({0},{1},{2},'',{3},200)", disc, member, "TD" + k, "折扣" + k);
+            Sql("insert into DiscountSuit (GID, SuitName, Discount) values ({0},{1},0.9)", grade, "折扣" + k);
+            Sql("insert into MemberDiscountSuit (GID, MemberID, BillCode, SuitID, SuitName, BalanceFee) values ({0},{1},{2},{3},{4},200)", disc, member, "TD" + k, grade, "折扣" + k);
             BrandInfo bi = NewBrand();
 
             FrmBillingQuick frm = Open(bi, member, product);
@@ -165,7 +166,7 @@ namespace BrameVex.Tests
 
             Assert.Equal(DialogResult.OK, CheckOut(bmi.GID, "80").DialogResult);
             Assert.Equal(3, new MemberCountSuit().GetItem(count).BalanceCount);
-            Assert.Equal(150m, new MemberDiscountSuit().GetItem(disc).BalanceFee);
+            Assert.Equal(155m, new MemberDiscountSuit().GetItem(disc).BalanceFee);
         }
     }
 }

@@ -216,6 +216,9 @@ namespace BrameVex.Business
             }
             else if (mds != null)
             {
+                // 折扣套餐价：套餐折扣与会员价取低
+                DiscountSuitInfo dsi = new DiscountSuit().GetItem(mds.SuitID);
+                if (dsi.Discount > 0) bii.DeductFee = Math.Min(bii.DeductFee, Utils.RoundDecimal(Off(orign, dsi.Discount), 4));
                 decimal usedFee = 0;
                 foreach (BillItemInfo x in items)
                 {
