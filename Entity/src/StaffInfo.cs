@@ -16,6 +16,7 @@ namespace Entity
         private DateTime _BirthDay;
         private string _IDCard;
         private DateTime _JoinTime;
+        private decimal _BaseWage;
         public string GID { get { return _GID; } set { _GID = value; } }
         public string StaffName { get { return _StaffName; } set { _StaffName = value; } }
         public string StaffCode { get { return _StaffCode; } set { _StaffCode = value; } }
@@ -28,5 +29,6 @@ namespace Entity
         public DateTime BirthDay { get { return _BirthDay; } set { _BirthDay = value; } }
         public string IDCard { get { return _IDCard; } set { _IDCard = value; } }
         public DateTime JoinTime { get { return _JoinTime; } set { _JoinTime = value; } }
+        public decimal BaseWage { get { return _BaseWage; } set { _BaseWage = value; } }
     }
 }
