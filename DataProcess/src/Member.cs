@@ -209,6 +209,14 @@ namespace DataProcess
         }
 
         /// <summary>
+        /// 会员晋级：改会员等级
+        /// </summary>
+        public bool SetGrade(string gid, string gradeID, string gradeName)
+        {
+            return GetDbUtility().ExecuteNonQuery("update Member set GradeID={0}, GradeName={1} where GID={2}", gradeID, gradeName, gid) > 0;
+        }
+
+        /// <summary>
         /// 取款：余额减取款额，记资金变动；取款额超过余额时不办理
         /// </summary>
         public bool MoneyBack(MemberInfo mi, string billCode, string remark, decimal amount, string operatorID, string operatorName)

@@ -37,5 +37,15 @@ namespace DataProcess
             return GetDbUtility().ExecuteNonQuery("insert into ProductBalance (GID, DepotID, ProductID, Balance) values ({0},{1},{2},{3})",
                 FuncUtility.Utils.GID, depotID, productID, -amount) > 0;
         }
+
+        /// <summary>
+        /// 低于警戒库存的库存行（库存警报窗口）
+        /// </summary>
+        public System.Data.DataSet GetAlertList()
+        {
+            return GetDbUtility().ExecuteDataSet("select b.GID, ifnull(d.DepotName,'') as DepotName, p.ProductCode, p.ProductName, p.UnitName, b.Balance, p.AlertThreshold"
+                + " from ProductBalance b join Product p on p.GID=b.ProductID left join ProductDepot d on d.GID=b.DepotID"
+                + " where b.Balance<p.AlertThreshold order by p.ProductName");
+        }
     }
 }
