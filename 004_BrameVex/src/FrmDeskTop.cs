@@ -797,6 +797,7 @@ namespace BrameVex
                     // Reserved system brands form the first group. They are always red with image
                     // 3, whatever their bill state.
                     lvg_s.Name = "BrandType_";
+                    lstvRoom.Groups.Add(lvg_s);// 分组先加入列表再加项（Mono 对未加入列表的分组排版时除零）
                     for (int i = 0; i < bis_s.Length; i++)
                     {
                         ListViewItem lvi_one = new ListViewItem();
@@ -807,7 +808,6 @@ namespace BrameVex
                         lvi_one.ImageIndex = 3;
                         lstvRoom.Items.Add(lvi_one);
                     }
-                    lstvRoom.Groups.Add(lvg_s);
                 }
                 for (int i = 0; i < btis.Length; i++)
                 {
@@ -815,6 +815,7 @@ namespace BrameVex
                     lvg.Header = btis[i].TypeName;
                     lvg.HeaderAlignment = HorizontalAlignment.Left;
                     lvg.Name = "BrandType_" + btis[i].GID;
+                    lstvRoom.Groups.Add(lvg);
                     BrandInfo[] bis = b.GetList(btis[i].GID);
                     for (int j = 0; j < bis.Length; j++)
                     {
@@ -838,7 +839,6 @@ namespace BrameVex
                         }
                         lstvRoom.Items.Add(lvi_one);
                     }
-                    lstvRoom.Groups.Add(lvg);
                 }
                 lstvRoom.Focus();
             }

@@ -124,6 +124,7 @@ namespace BrameVex
             this.ribbonPanel21 = new RibbonLib.RibbonPanel();
             this.rbSysConfig = new RibbonLib.RibbonButton();
             this.rbMyPass = new RibbonLib.RibbonButton();
+            this.rbBillModelConfig = new RibbonLib.RibbonButton();
             this.ribbonPanel22 = new RibbonLib.RibbonPanel();
             this.rbPrintConfig = new RibbonLib.RibbonButton();
             this.rbCardImport = new RibbonLib.RibbonButton();
@@ -1648,6 +1649,7 @@ namespace BrameVex
             // 
             this.ribbonPanel21.Items.Add(this.rbSysConfig);
             this.ribbonPanel21.Items.Add(this.rbMyPass);
+            this.ribbonPanel21.Items.Add(this.rbBillModelConfig);
             this.ribbonPanel21.Tag = null;
             this.ribbonPanel21.Text = "基础参数设置";
             // 
@@ -1684,6 +1686,13 @@ namespace BrameVex
             this.rbMyPass.ToolTipTitle = null;
             this.rbMyPass.Value = null;
             this.rbMyPass.Click += new System.EventHandler(this.rbMyPass_Click);
+            // 
+            // rbBillModelConfig
+            // 
+            this.rbBillModelConfig.Image = global::BrameVex.Properties.Resources.billlist;
+            this.rbBillModelConfig.SmallImage = global::BrameVex.Properties.Resources.billlist16;
+            this.rbBillModelConfig.Text = "单据模式设置";
+            this.rbBillModelConfig.Click += new System.EventHandler(this.rbBillModelConfig_Click);
             // 
             // ribbonPanel22
             // 
@@ -1907,5 +1916,6 @@ namespace BrameVex
         private RibbonLib.RibbonButton rbShopGrapReport;
         private RibbonLib.RibbonButton rbDepotReport;
         private RibbonLib.RibbonButton rbMyPass;
+        private RibbonLib.RibbonButton rbBillModelConfig;
     }
 }
