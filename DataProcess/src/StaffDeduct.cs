@@ -61,5 +61,29 @@ namespace DataProcess
             DataSet ds = GetDbUtility().ExecuteDataSet(sql, deductType, start, end, "%" + searchKey + "%", shopID);
             return ds.Tables[0];
         }
+
+        // 提成行带日期：开单的单据日期，否则会员日志的时间
+        private const string Dated = "(select sd.*, coalesce((select InputTime from BillMain where BillCode=sd.BillCode),"
+            + " (select min(CreateTime) from MemberLog where BillCode=sd.BillCode)) as CreateTime from StaffDeduct sd)";
+
+        /// <summary>
+        /// 提成明细；staffKey按员工姓名模糊匹配
+        /// </summary>
+        public DataSet Search(DateTime start, DateTime end, string staffKey)
+        {
+            return GetDbUtility().ExecuteDataSet("select d.*, case d.DeductType when 0 then '服务' when 1 then '销售' when 2 then '开户续卡' when 3 then '存款续费' else '发放套餐' end as TypeName"
+                + " from " + Dated + " d where d.CreateTime>={0} and d.CreateTime<={1} and d.StaffName like {2} order by d.CreateTime", start, end, "%" + staffKey + "%");
+        }
+
+        /// <summary>
+        /// 按员工汇总时段内的提成，带基本工资与合计（工资＝基本工资＋提成）
+        /// </summary>
+        public DataSet SumByStaff(DateTime start, DateTime end, long shopID)
+        {
+            return GetDbUtility().ExecuteDataSet("select s.GID, s.StaffCode, s.StaffName, s.BaseWage, count(d.GID) as Num, total(d.TotalPerforAmt) as PerforAmt,"
+                + " total(d.DeductAmt) as DeductAmt, s.BaseWage+total(d.DeductAmt) as Wage from Staff s left join " + Dated + " d on d.StaffID=s.GID"
+                + " and d.CreateTime>={0} and d.CreateTime<={1} where ({2}=0 or s.ShopName=(select ShopName from SoftAccount where ID={2}))"
+                + " group by s.GID order by s.StaffCode", start, end, shopID);
+        }
     }
 }
