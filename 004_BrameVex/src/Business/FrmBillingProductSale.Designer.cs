@@ -401,6 +401,7 @@ namespace BrameVex.Business
             // dgvItemList
             // 
             this.dgvItemList.AllowUserToAddRows = false;
+            this.dgvItemList.AllowUserToDeleteRows = false;
             this.dgvItemList.AllowUserToResizeRows = false;
             this.dgvItemList.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dgvItemList.BackgroundColor = System.Drawing.Color.White;

@@ -75,7 +75,8 @@ namespace BrameVex.Business
                     return;
                 }
                 lblMemberName.Text = memberInfo.MemberName;
-                
+                lblMemberCardNo.Text = memberInfo.CardNumber;
+                lblMemberScore.Text = memberInfo.BalanceScore.ToString();
             }
 
             if (bi.BillID == "")
@@ -93,6 +94,7 @@ namespace BrameVex.Business
             else
             {
                 GBL_GID = bi.BillID;
+                CurrentBillID = bi.BillID;
                 BillMain bm = new BillMain();
                 BillItem bt = new BillItem();
                 BillProductSell cps = new BillProductSell();
@@ -219,8 +221,8 @@ namespace BrameVex.Business
             }
             else
             {
-                //商品数量加1，并重新计算总金额
-                dgvItemList.Rows[MaxRowIndex].Cells["UnitAmt"].Value = Utils.GetDecimal(dgvItemList.Rows[MaxRowIndex].Cells["UnitAmt"].Value.ToString()) + 1;
+                //商品数量加上本项数量，并重新计算总金额
+                dgvItemList.Rows[MaxRowIndex].Cells["UnitAmt"].Value = Utils.GetDecimal(dgvItemList.Rows[MaxRowIndex].Cells["UnitAmt"].Value.ToString()) + bii.UsageAmt;
                 decimal UnitAmt = Utils.GetDecimal(dgvItemList.Rows[MaxRowIndex].Cells["UnitAmt"].Value.ToString());
                 decimal DeductPrice = Utils.GetDecimal(dgvItemList.Rows[MaxRowIndex].Cells["DeductPrice"].Value.ToString());
                 decimal TotalPrice = Utils.RoundDecimal(UnitAmt * DeductPrice, 4);
@@ -426,7 +428,7 @@ namespace BrameVex.Business
                         {
                             // CurrentCell is moved to each row so CurrentRow points at it. Each
                             // move can raise SelectionChanged and rebuild dgvStaff.
-                            dgvItemList.CurrentCell = dgvItemList.Rows[i].Cells["Discount"];
+                            dgvItemList.CurrentCell = dgvItemList.Rows[i].Cells["ProductCode"];
                             dgvItemList.CurrentRow.Cells["Discount"].Value = frmNumberChange.Result;
                             DataGridViewCellEventArgs ee = new DataGridViewCellEventArgs(dgvItemList.CurrentRow.Cells["Discount"].ColumnIndex, dgvItemList.CurrentRow.Index);
                             dgvItemList_CellEndEdit(null, ee);
@@ -530,7 +532,7 @@ namespace BrameVex.Business
                 if (ShelfUsePrice > 0)
                 {
                     bii.OrignFee = ShelfUsePrice;
-                    bii.UsageAmt = Utils.RoundDecimal(ShelfUsePrice / pi.SalePrice, 4);
+                    bii.UsageAmt = pi.SalePrice > 0 ? Utils.RoundDecimal(ShelfUsePrice / pi.SalePrice, 4) : 1;
                     bii.DeductFee = GetDeductProductFee(MemberID, pi.GID, ShelfUsePrice);
                 }
                 else
@@ -654,7 +656,7 @@ namespace BrameVex.Business
                         if (mInfo.BirthType == "Lunar")
                         {
                             ChineseDate cd = new ChineseDate(Now.Year, Now.Month, Now.Day, null);
-                            if (cm.IndexOf(mInfo.BirthMonth + "-" + mInfo.BirthDay) > -1)
+                            if (cm.IndexOf(":" + mInfo.BirthMonth + "-" + mInfo.BirthDay + ":") > -1)
                             {
                                 if (pbi.ProductProperty.IndexOf(ProductID) > -1 || pbi.ProductProperty == "all")
                                 {
@@ -671,7 +673,7 @@ namespace BrameVex.Business
                         }
                         else
                         {
-                            if (sm.IndexOf(mInfo.BirthMonth + "-" + mInfo.BirthDay) > -1)
+                            if (sm.IndexOf(":" + mInfo.BirthMonth + "-" + mInfo.BirthDay + ":") > -1)
                             {
                                 if (pbi.ProductProperty.IndexOf(ProductID) > -1 || pbi.ProductProperty == "all")
                                 {
@@ -793,20 +795,8 @@ namespace BrameVex.Business
                 }
             }
 
-            decimal TotalPayShould = OrignFee;
-
-            if (SalePriceByBirth > SalePriceByPloy)
-            {
-                TotalPayShould = SalePriceByPloy;
-            }
-            else if (SalePriceByPloy > SalePriceByGrade)
-            {
-                TotalPayShould = SalePriceByGrade;
-            }
-            else
-            {
-                TotalPayShould = SalePriceByPloy;
-            }
+            // 取生日、商品折扣、等级、促销中最低的价格
+            decimal TotalPayShould = Math.Min(Math.Min(SalePriceByBirth, SalePriceByAuth), Math.Min(SalePriceByPloy, SalePriceByGrade));
             return TotalPayShould;
         }
 
@@ -832,8 +822,7 @@ namespace BrameVex.Business
                 {
                     txtCardPush.Focus();
                     BaseProcess.Msg("检索不到相应的会员");
-                    lblMemberName.Text = "非会员";
-                    MemberID = "";
+                    btnClearMember_Click(null, null);
                     return;
                 }
                 lblMemberName.Text = memberInfo.MemberName;
@@ -1048,7 +1037,7 @@ namespace BrameVex.Business
                         bii.SuitRefererID = "";
                         bii.ItemTag = "";
                         TotalFee = TotalFee + bii.TotalFee;
-                        OrignFee = OrignFee + bii.OrignFee;
+                        OrignFee = OrignFee + bii.OrignFee * bii.UsageAmt;
                         if (bii.ItemID != null && bii.ItemID != "")
                         {
                             aItems.Add(bii);
@@ -1416,8 +1405,8 @@ namespace BrameVex.Business
         }
 
         /// <summary>
-        /// Deletes the stored item row immediately, outside any save. Checked-out bills are
-        /// excluded.
+        /// Deletes the stored item row immediately, outside any save, and the product's commission
+        /// rows once no line of it is left. Checked-out bills are excluded.
         /// </summary>
         private void btnDeleteBill_Click(object sender, EventArgs e)
         {
@@ -1435,10 +1424,27 @@ namespace BrameVex.Business
                         BillItem bii = new BillItem();
                         bii.Delete(BillItemID);
                     }
-                    if (!dgvItemList.Focused)
+                    string ProductID = dgvItemList.CurrentRow.Cells["ProductID"].Value.ToString();
+                    dgvItemList.Rows.RemoveAt(dgvItemList.CurrentRow.Index);
+                    SumInfo();
+                    bool ProductLeft = false;
+                    foreach (DataGridViewRow r in dgvItemList.Rows)
                     {
-                        dgvItemList.Rows.RemoveAt(dgvItemList.CurrentRow.Index);
+                        ProductLeft = ProductLeft || r.Cells["ProductID"].Value.ToString() == ProductID;
                     }
+                    ArrayList al = new ArrayList();
+                    for (int i = 0; LCL_bpsi != null && i < LCL_bpsi.Length; i++)
+                    {
+                        if (ProductLeft || LCL_bpsi[i].ProductID != ProductID)
+                        {
+                            al.Add(LCL_bpsi[i]);
+                        }
+                        else if (LCL_bpsi[i].GID != "")
+                        {
+                            new BillProductSell().Delete(LCL_bpsi[i].GID);
+                        }
+                    }
+                    LCL_bpsi = (BillProductSellInfo[])al.ToArray(typeof(BillProductSellInfo));
                 }
             }
         }
@@ -1473,7 +1479,6 @@ namespace BrameVex.Business
             else
             {
                 BillItem billI = new BillItem();
-                this.bi = new BrandInfo();
                 this.bi.BillID = this.CurrentBillID;
                 GBL_GID = this.CurrentBillID;
                 FrmBillingProductSale_Load(null, null);
@@ -1787,11 +1792,12 @@ namespace BrameVex.Business
             lblMemberName.Text = "非会员";
             lblMemberCardNo.Text = "非会员";
             lblMemberScore.Text = "非会员";
+            ReSumDeduct();
         }
 
         /// <summary>
-        /// Reprices every row for the current MemberID from its stored original price. Quantities
-        /// and commission rows are left as they are.
+        /// Reprices every charged row for the current MemberID from its stored original price; gift
+        /// rows at 0 stay free. CellEndEdit then refreshes commissions and sums.
         /// </summary>
         private void ReSumDeduct()
         {
@@ -1807,7 +1813,7 @@ namespace BrameVex.Business
 
                     ProductInfo pi = p.GetItemByProductCode(ProductCode);
 
-                    if (pi.ProductName != null && pi.ProductName != "")
+                    if (pi.ProductName != null && pi.ProductName != "" && Utils.GetDecimal(dgvItemList.Rows[i].Cells["DeductPrice"].Value.ToString()) > 0)
                     {
                         decimal DeductFee = GetDeductProductFee(MemberID, pi.GID, OrignFee);
 
@@ -1824,6 +1830,7 @@ namespace BrameVex.Business
                         dgvItemList.Rows[i].Cells["DeductPrice"].Value = DeductFee;
                         dgvItemList.Rows[i].Cells["Discount"].Value = Discount;
                         dgvItemList.Rows[i].Cells["TotalPrice"].Value = ToalPrice;
+                        dgvItemList_CellEndEdit(null, new DataGridViewCellEventArgs(dgvItemList.Columns["DeductPrice"].Index, i));
                     }
                 }
 
@@ -1987,7 +1994,8 @@ namespace BrameVex.Business
                 btnStaffFind.Enabled = true;
                 btnStaffCofirm.Enabled = true;
 
-                string ProductID = dgvItemList.CurrentRow.Cells["ProductID"].Value.ToString();
+                // Mono selects a new row before filling its values, so the value may still be null
+                string ProductID = Convert.ToString(dgvItemList.CurrentRow.Cells["ProductID"].Value);
                 if (LCL_bpsi != null)
                 {
                     if (LCL_bpsi.Length > 0)
@@ -2094,7 +2102,7 @@ namespace BrameVex.Business
                         Product p = new Product();
                         ProductInfo pi = p.GetItem(ProductID);
 
-                        bpsi.DeductAmt = (bpsi.PerforAmt - pi.SaleCost) * bpsi.DeductScale;
+                        bpsi.DeductAmt = (bpsi.PerforAmt - pi.SaleCost * Utils.GetDecimal(dgvItemList.CurrentRow.Cells["UnitAmt"].Value.ToString())) * bpsi.DeductScale;
                         // A net commission at or below 0 is stored as 0.
                         if (bpsi.DeductAmt <= 0)
                         {
@@ -2263,7 +2271,7 @@ namespace BrameVex.Business
                                     Product p = new Product();
                                     ProductInfo pi = p.GetItem(ProductID);
 
-                                    LCL_bpsi[i].DeductAmt = Utils.RoundDecimal((SalePrice - pi.SaleCost) * DeductAmt, 4);
+                                    LCL_bpsi[i].DeductAmt = Utils.RoundDecimal((SalePrice - pi.SaleCost * Utils.GetDecimal(dgvItemList.CurrentRow.Cells["UnitAmt"].Value.ToString())) * DeductAmt, 4);
                                 }
                                 else
                                 {

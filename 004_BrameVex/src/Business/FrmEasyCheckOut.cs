@@ -44,7 +44,7 @@ namespace BrameVex.Business
         /// </summary>
         private bool IsCheckOuting;
         /// <summary>
-        /// Points taken for the points payment, set in btnSave when ScorePay is above 0.
+        /// Points taken for the points payment, worked out in btnSave (0 without points).
         /// </summary>
         private int MemberScoreDeduct;
         #region WinForm属性
@@ -706,8 +706,8 @@ namespace BrameVex.Business
                 {
                     txtScorePay.Enabled = false;
                 }
-                // Member-card payment is enabled whenever the bill carries a MemberID.
-                txtMemberCardPay.Enabled = true;
+                // Member-card payment needs the member record.
+                txtMemberCardPay.Enabled = mi.MemberName != null && mi.MemberName != "";
             }
             else
             {
@@ -777,6 +777,7 @@ namespace BrameVex.Business
             bmi.CountSuitPay = 0;
             bmi.DiscountSuitPay = 0;
             bmi.ScorePay = ScorePay;
+            MemberScoreDeduct = 0;
             if (bmi.ScorePay > 0)
             {
                 // Points to take for the score payment, rounded to whole points. With ConvertRate
@@ -850,10 +851,10 @@ namespace BrameVex.Business
                         txtScorePay.Focus();
                         return;
                     }
-                    if (bmi.ScorePay > bmi.ShouldPay)
+                    if (bmi.ScorePay + bmi.MemberCardPay > bmi.ShouldPay)
                     {
-                        BaseProcess.Msg("会员积分支付总额不应该超过本单总额！");
-                        txtMemberCardPay.Focus();
+                        BaseProcess.Msg("会员卡与积分支付总额不应该超过本单总额！");
+                        txtScorePay.Focus();
                         return;
                     }
                 }
@@ -916,7 +917,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.CashPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "现金";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -944,7 +945,7 @@ namespace BrameVex.Business
                     fbi.Income = 0;
                     fbi.Outlay = bmi.ActualPay - bmi.ShouldPay;
                     fbi.Payment = "现金";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -970,7 +971,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.CreditCardPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "银行卡";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -996,7 +997,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.CouponPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "代金卷";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1022,7 +1023,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.MemberCardPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "会员卡";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1048,7 +1049,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.FreePay;
                     fbi.Outlay = 0;
                     fbi.Payment = "免单";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1074,7 +1075,7 @@ namespace BrameVex.Business
                     fbi.Income = bmi.OverdraftPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "欠款";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1101,7 +1102,7 @@ namespace BrameVex.Business
                     fbi.Income = 0;
                     fbi.Outlay = bmi.ScorePay;
                     fbi.Payment = "积分";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1373,7 +1374,7 @@ namespace BrameVex.Business
                     fbi.Income = CardCountSuitScore;
                     fbi.Outlay = 0;
                     fbi.Payment = "计次卡";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -1399,7 +1400,7 @@ namespace BrameVex.Business
                     fbi.Income = CardDiscountPay;
                     fbi.Outlay = 0;
                     fbi.Payment = "折扣卡";
-                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.营业支出;
+                    fbi.FinanceTypeValue = FinanceBalanceInfo.FinanceTypeEnum.消费结账;
                     if (mi != null && mi.MemberName != null && mi.MemberName != "")
                     {
                         fbi.BalanceType = "会员消费";
@@ -2347,7 +2348,7 @@ namespace BrameVex.Business
                             {
                                 //农历
                                 ChineseDate cd = new ChineseDate(dt.Year, dt.Month, dt.Day, null);
-                                if ((strLunar.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1) && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
+                                if ((strLunar.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1) && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
                                 {
                                     ProjectInfo pi = project.GetItem(bii[i].ItemID);
                                     if (pi.ProjectName != null && pi.ProjectName != "")
@@ -2359,7 +2360,7 @@ namespace BrameVex.Business
                             else
                             {
                                 //阳历
-                                if ((strSolar.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1) && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
+                                if ((strSolar.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1) && (pbi.ProjectProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProjectProperty == "all"))
                                 {
                                     ProjectInfo pi = project.GetItem(bii[i].ItemID);
                                     if (pi.ProjectName != null && pi.ProjectName != "")
@@ -2418,7 +2419,7 @@ namespace BrameVex.Business
                             {
                                 //农历
                                 ChineseDate cd = new ChineseDate(dt.Year, dt.Month, dt.Day, null);
-                                if ((strLunar.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1) && (pbi.ProductProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProductProperty == "all"))
+                                if ((strLunar.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1) && (pbi.ProductProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProductProperty == "all"))
                                 {
                                     ProductInfo pi = product.GetItem(bii[i].ItemID);
                                     if (pi.ProductName != null && pi.ProductName != "")
@@ -2430,7 +2431,7 @@ namespace BrameVex.Business
                             else
                             {
                                 //阳历
-                                if (strSolar.IndexOf(mi.BirthMonth + "-" + mi.BirthDay) > -1)
+                                if (strSolar.IndexOf(":" + mi.BirthMonth + "-" + mi.BirthDay + ":") > -1)
                                 {
                                     if (pbi.ProductProperty.IndexOf(bii[i].ItemID) > -1 || pbi.ProductProperty == "all")
                                     {
