@@ -52,7 +52,7 @@ namespace DataProcess
             get
             {
                 string url = ConfigurationManager.AppSettings["ServerURL"];
-                return string.IsNullOrEmpty(url) ? "http://127.0.0.1/Process.ashx" : url;
+                return string.IsNullOrEmpty(url) ? "http://localhost/Process.ashx" : url;
             }
         }
 
