@@ -60,7 +60,7 @@ namespace BrameVex.Tests
         public void UpgradeRuleOnlyWhenTheMemberReachesIt()
         {
             string grade = Utils.GID;
-            BaseProcess.GetDbUtility().ExecuteNonQuery("insert into PloyUpdateGrade (GID, GradeID, NewGradeID, NeedConsume) values ({0},{1},{2},1000)", Utils.GID, grade, Utils.GID);
+            BaseProcess.GetDbUtility().ExecuteNonQuery("insert into PloyUpdateGrade (GID, GradeID, NewGradeID, NeedConsume, IsEnabled) values ({0},{1},{2},1000,1)", Utils.GID, grade, Utils.GID);
             Entity.MemberInfo mi = new Entity.MemberInfo();
             mi.GradeID = grade;
             mi.TotalConsume = 999.99m;
