@@ -5,6 +5,8 @@ using System.Reflection;
 using System.Windows.Forms;
 using DataAccess;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace BrameVex.Tests
 {
     /// <summary>
