@@ -2,23 +2,10 @@ namespace BrameVex.ProductDepot
 {
     partial class FrmProductAlloc
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.ClientSize = new System.Drawing.Size(480, 360);
             this.Name = "FrmProductAlloc";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "调拔制单";
+            this.Text = "调拨制单";
         }
     }
 }

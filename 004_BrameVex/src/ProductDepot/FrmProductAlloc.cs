@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductAlloc : ControlLibs.BaseForm
+    /// <summary>
+    /// 调拨制单：商品从一个仓库调到另一个仓库
+    /// </summary>
+    public partial class FrmProductAlloc : FrmProductDocument
     {
-        public FrmProductAlloc()
+        public FrmProductAlloc() : base(4)
         {
             InitializeComponent();
         }

@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductBack : ControlLibs.BaseForm
+    /// <summary>
+    /// 退货制单：商品退还供应商
+    /// </summary>
+    public partial class FrmProductBack : FrmProductDocument
     {
-        public FrmProductBack()
+        public FrmProductBack() : base(2)
         {
             InitializeComponent();
         }

@@ -2,22 +2,9 @@ namespace BrameVex.ProductDepot
 {
     partial class FrmProductBind
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.ClientSize = new System.Drawing.Size(480, 360);
             this.Name = "FrmProductBind";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "商品捆绑";
         }
     }

@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductBind : ControlLibs.BaseForm
+    /// <summary>
+    /// 商品捆绑：若干商品捆绑成一个商品
+    /// </summary>
+    public partial class FrmProductBind : FrmProductDocument
     {
-        public FrmProductBind()
+        public FrmProductBind() : base(8)
         {
             InitializeComponent();
         }

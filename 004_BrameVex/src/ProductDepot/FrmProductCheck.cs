@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductCheck : ControlLibs.BaseForm
+    /// <summary>
+    /// 盘点制单：填实盘数量，库存改为实盘数
+    /// </summary>
+    public partial class FrmProductCheck : FrmProductDocument
     {
-        public FrmProductCheck()
+        public FrmProductCheck() : base(6)
         {
             InitializeComponent();
         }

@@ -2,22 +2,9 @@ namespace BrameVex.ProductDepot
 {
     partial class FrmProductIn
     {
-        private System.ComponentModel.IContainer components = null;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent()
         {
-            this.ClientSize = new System.Drawing.Size(480, 360);
             this.Name = "FrmProductIn";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "入库制单";
         }
     }

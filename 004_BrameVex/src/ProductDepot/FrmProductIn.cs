@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductIn : ControlLibs.BaseForm
+    /// <summary>
+    /// 入库制单：从供应商购进商品入库
+    /// </summary>
+    public partial class FrmProductIn : FrmProductDocument
     {
-        public FrmProductIn()
+        public FrmProductIn() : base(1)
         {
             InitializeComponent();
         }

@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductLoss : ControlLibs.BaseForm
+    /// <summary>
+    /// 损溢制单：报损出库，数量填负数为报溢
+    /// </summary>
+    public partial class FrmProductLoss : FrmProductDocument
     {
-        public FrmProductLoss()
+        public FrmProductLoss() : base(5)
         {
             InitializeComponent();
         }

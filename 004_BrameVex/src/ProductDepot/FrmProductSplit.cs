@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductSplit : ControlLibs.BaseForm
+    /// <summary>
+    /// 商品拆分：一个商品拆成若干商品
+    /// </summary>
+    public partial class FrmProductSplit : FrmProductDocument
     {
-        public FrmProductSplit()
+        public FrmProductSplit() : base(7)
         {
             InitializeComponent();
         }

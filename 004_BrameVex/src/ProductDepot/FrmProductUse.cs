@@ -1,8 +1,11 @@
 namespace BrameVex.ProductDepot
 {
-    public partial class FrmProductUse : ControlLibs.BaseForm
+    /// <summary>
+    /// 领用制单：店内领用商品出库
+    /// </summary>
+    public partial class FrmProductUse : FrmProductDocument
     {
-        public FrmProductUse()
+        public FrmProductUse() : base(3)
         {
             InitializeComponent();
         }
