@@ -103,6 +103,11 @@ CREATE TABLE BrandType (
   GID TEXT PRIMARY KEY,
   TypeName TEXT NOT NULL DEFAULT ''
 );
+CREATE TABLE Card (
+  GID TEXT PRIMARY KEY,
+  CardNumber TEXT NOT NULL DEFAULT '',
+  ImportTime DATETIME
+);
 CREATE TABLE CountSuit (
   GID TEXT PRIMARY KEY,
   SuitName TEXT NOT NULL DEFAULT '',
@@ -262,7 +267,8 @@ CREATE TABLE Operator (
   IsRootName TEXT NOT NULL DEFAULT '',
   GroupName TEXT NOT NULL DEFAULT '',
   IsLockedName TEXT NOT NULL DEFAULT '',
-  Remark TEXT NOT NULL DEFAULT ''
+  Remark TEXT NOT NULL DEFAULT '',
+  Password TEXT NOT NULL DEFAULT ''
 );
 CREATE TABLE PloyBirth (
   PloyName TEXT NOT NULL DEFAULT '',
@@ -444,7 +450,9 @@ CREATE TABLE SmsTemplate (
   TempContent TEXT NOT NULL DEFAULT ''
 );
 CREATE TABLE SoftConfig (
-  PrinterName TEXT NOT NULL DEFAULT ''
+  PrinterName TEXT NOT NULL DEFAULT '',
+  PrintHeader TEXT NOT NULL DEFAULT '',
+  PrintFooter TEXT NOT NULL DEFAULT ''
 );
 CREATE TABLE StaffDeduct (
   GID TEXT PRIMARY KEY,
@@ -512,4 +520,4 @@ INSERT INTO PowerItem (ID, PowerCode, PowerName) VALUES (8, 'rtReport', '报表�
 INSERT INTO PowerItem (ID, PowerCode, PowerName) VALUES (9, 'rtSys', '系统维护');
 INSERT INTO PowerGroup (GID, GroupName, PowerString) VALUES ('00000000-0000-0000-0000-000000000001', '系统管理员', '1,2,3,4,5,6,7,8,9,');
 INSERT INTO Operator (GID, AccountName, GroupID, IsRoot, AccountID, CostPriceView, DiscountChange, StaffName, IsRootName, GroupName, IsLockedName, Remark) VALUES ('00000000-0000-0000-0000-000000000001', 'admin', '00000000-0000-0000-0000-000000000001', 1, 1, 1, 1, '', '是', '系统管理员', '正常', '');
-INSERT INTO SoftConfig (PrinterName) VALUES ('');
+INSERT INTO SoftConfig (PrinterName, PrintHeader, PrintFooter) VALUES ('', '', '谢谢惠顾，欢迎再次光临！');

@@ -14,6 +14,7 @@ namespace Entity
         private string _GroupName;
         private string _IsLockedName;
         private string _Remark;
+        private string _Password;
         public string GID { get { return _GID; } set { _GID = value; } }
         public string AccountName { get { return _AccountName; } set { _AccountName = value; } }
         public string GroupID { get { return _GroupID; } set { _GroupID = value; } }
@@ -26,5 +27,6 @@ namespace Entity
         public string GroupName { get { return _GroupName; } set { _GroupName = value; } }
         public string IsLockedName { get { return _IsLockedName; } set { _IsLockedName = value; } }
         public string Remark { get { return _Remark; } set { _Remark = value; } }
+        public string Password { get { return _Password; } set { _Password = value; } }
     }
 }
