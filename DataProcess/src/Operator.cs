@@ -80,5 +80,10 @@ namespace DataProcess
         {
             return UpdateItem("Operator", item, "GID");
         }
+
+        public bool SetPassword(string gid, string password)
+        {
+            return GetDbUtility().ExecuteNonQuery("update Operator set Password={0} where GID={1}", password, gid) > 0;
+        }
     }
 }

@@ -11,5 +11,15 @@ namespace DataProcess
         {
             return GetItemBySql<SoftAccountInfo>("select * from SoftAccount order by ID limit 1");
         }
+
+        public SoftAccountInfo GetItem(long id)
+        {
+            return GetItemBySql<SoftAccountInfo>("select * from SoftAccount where ID={0}", id);
+        }
+
+        public bool Update(SoftAccountInfo item)
+        {
+            return UpdateItem("SoftAccount", item, "ID");
+        }
     }
 }
