@@ -13,11 +13,24 @@ namespace BrameVex.Member
     public partial class FrmStoreMoney : BaseForm
     {
         private MemberInfo mi;
+        private PloyStoreInfo ploy = new PloyStoreInfo();
 
         public FrmStoreMoney()
         {
             InitializeComponent();
             this.cboPayment.SelectedIndex = 0;
+            this.txtAmount.TextChanged += new EventHandler(this.txtAmount_TextChanged);
+        }
+
+        // 存款策略：按存款金额带出启用策略的赠送金额，赠送积分随存款记入
+        private void txtAmount_TextChanged(object sender, EventArgs e)
+        {
+            PloyStoreInfo p = new PloyStore().GetEnabledItem(Utils.GetDecimal(this.txtAmount.Text));
+            if (p.GID != "" || ploy.GID != "")
+            {
+                this.txtPresent.Text = p.PresentAmount.ToString("0.##");
+            }
+            ploy = p;
         }
 
         private void btnFind_Click(object sender, EventArgs e)
@@ -77,7 +90,7 @@ namespace BrameVex.Member
             mli.CardNumber = mi.CardNumber;
             mli.LogType = "会员存款";
             mli.LogContent = "会员存款，存款金额：" + amount.ToString("C", GBL_NFI) + "，赠送金额：" + present.ToString("C", GBL_NFI)
-                + "，支付方式：" + fbi.Payment;
+                + "，赠送积分：" + ploy.PresentScore + "，支付方式：" + fbi.Payment;
             mli.OperatorID = GBL_OperatorID;
             mli.OperatorName = GBL_OperatorName;
 
@@ -85,7 +98,7 @@ namespace BrameVex.Member
             BaseProcess.StartTrans();
             try
             {
-                ok = new DataProcess.Member().Store(mi, billCode, "会员存款", amount, present, 0, GBL_OperatorID, GBL_OperatorName)
+                ok = new DataProcess.Member().Store(mi, billCode, "会员存款", amount, present, ploy.PresentScore, GBL_OperatorID, GBL_OperatorName)
                     && new FinanceBalance().Add(fbi) && new MemberLog().Add(mli);
             }
             catch
