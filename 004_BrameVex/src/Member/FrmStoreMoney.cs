@@ -26,7 +26,7 @@ namespace BrameVex.Member
         private void txtAmount_TextChanged(object sender, EventArgs e)
         {
             PloyStoreInfo p = new PloyStore().GetEnabledItem(Utils.GetDecimal(this.txtAmount.Text));
-            if (p.GID != "" || ploy.GID != "")
+            if (p.GID != "" || !string.IsNullOrEmpty(ploy.GID))
             {
                 this.txtPresent.Text = p.PresentAmount.ToString("0.##");
             }
