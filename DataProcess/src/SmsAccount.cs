@@ -11,5 +11,14 @@ namespace DataProcess
         {
             return GetItemBySql<SmsAccountInfo>("select * from SmsAccount limit 1");
         }
+
+        /// <summary>
+        /// 保存唯一的短信账户（替换原有的）
+        /// </summary>
+        public bool Save(SmsAccountInfo item)
+        {
+            GetDbUtility().ExecuteNonQuery("delete from SmsAccount");
+            return AddItem("SmsAccount", item);
+        }
     }
 }

@@ -37,5 +37,29 @@ namespace DataProcess
                 .Replace("[消费日期]", date).Replace("[套餐信息]", suitInfo).Replace("[消费金额]", payAmount).Replace("[卡内余额]", balance)
                 .Replace("[当前积分]", score).Replace("[会员卡号]", cardNumber).Replace("[性别]", gender);
         }
+
+        /// <summary>
+        /// 把一条短信加入待发队列
+        /// </summary>
+        public bool Queue(string memberID, string number, string text)
+        {
+            SmsContentInfo sci = new SmsContentInfo();
+            sci.GID = FuncUtility.Utils.GID;
+            sci.MemberID = memberID;
+            sci.TargetNumber = number;
+            sci.SmsContent = text;
+            sci.PlatSendTime = System.DateTime.Now;
+            return Add(sci);
+        }
+
+        public SmsContentInfo[] GetList(System.DateTime start, System.DateTime end)
+        {
+            return GetListBySql<SmsContentInfo>("select * from SmsContent where PlatSendTime>={0} and PlatSendTime<={1} order by PlatSendTime", start, end);
+        }
+
+        public long Count(int status)
+        {
+            return (long)GetDbUtility().ExecuteScalar("select count(*) from SmsContent where Status={0}", status);
+        }
     }
 }

@@ -24,5 +24,25 @@ namespace DataProcess
         {
             return GetItemBySql<SmsTemplateInfo>("select s.* from SmsTemplate s join ProjectType t on t.TypeName=s.TypeName where t.GID={0}", projectTypeID);
         }
+
+        public SmsTemplateInfo[] GetList()
+        {
+            return GetListBySql<SmsTemplateInfo>("select * from SmsTemplate order by TypeName");
+        }
+
+        public bool Add(SmsTemplateInfo item)
+        {
+            return AddItem("SmsTemplate", item);
+        }
+
+        public bool Update(SmsTemplateInfo item)
+        {
+            return UpdateItem("SmsTemplate", item, "GID");
+        }
+
+        public bool Delete(string gid)
+        {
+            return GetDbUtility().ExecuteNonQuery("delete from SmsTemplate where GID={0}", gid) > 0;
+        }
     }
 }

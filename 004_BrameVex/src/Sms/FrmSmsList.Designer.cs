@@ -15,9 +15,67 @@ namespace BrameVex.Sms
 
         private void InitializeComponent()
         {
-            this.ClientSize = new System.Drawing.Size(800, 600);
+            this.pnlTop = new ControlLibs.PanelEx.PanelEx();
+            this.lblDate = new ControlLibs.LabelEx.LabelEx();
+            this.dtpStart = new ControlLibs.DateTimePickerEx.DateTimePickerEx();
+            this.lblTo = new ControlLibs.LabelEx.LabelEx();
+            this.dtpEnd = new ControlLibs.DateTimePickerEx.DateTimePickerEx();
+            this.btnSearch = new ControlLibs.ButtonEx.ButtonEx();
+            this.dgvList = new ControlLibs.DataGridViewEx.DataGridViewEx();
+            this.pnlTop.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).BeginInit();
+            this.SuspendLayout();
+            this.pnlTop.Controls.Add(this.lblDate);
+            this.pnlTop.Controls.Add(this.dtpStart);
+            this.pnlTop.Controls.Add(this.lblTo);
+            this.pnlTop.Controls.Add(this.dtpEnd);
+            this.pnlTop.Controls.Add(this.btnSearch);
+            this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTop.Size = new System.Drawing.Size(800, 36);
+            this.lblDate.AutoSize = true;
+            this.lblDate.Location = new System.Drawing.Point(8, 11);
+            this.lblDate.Text = "日期：";
+            this.dtpStart.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpStart.Location = new System.Drawing.Point(48, 7);
+            this.dtpStart.Size = new System.Drawing.Size(100, 21);
+            this.dtpStart.ValueType = "start";
+            this.lblTo.AutoSize = true;
+            this.lblTo.Location = new System.Drawing.Point(152, 11);
+            this.lblTo.Text = "至";
+            this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpEnd.Location = new System.Drawing.Point(172, 7);
+            this.dtpEnd.Size = new System.Drawing.Size(100, 21);
+            this.dtpEnd.ValueType = "end";
+            this.btnSearch.Location = new System.Drawing.Point(284, 6);
+            this.btnSearch.Size = new System.Drawing.Size(75, 23);
+            this.btnSearch.Text = "查询";
+            this.btnSearch.Click += new System.EventHandler(this.btnSearch_Click);
+            this.dgvList.AllowUserToAddRows = false;
+            this.dgvList.AllowUserToDeleteRows = false;
+            this.dgvList.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgvList.ReadOnly = true;
+            this.dgvList.RowHeadersVisible = false;
+            this.dgvList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(800, 500);
+            this.Controls.Add(this.dgvList);
+            this.Controls.Add(this.pnlTop);
             this.Name = "FrmSmsList";
             this.Text = "发送列表";
+            this.Load += new System.EventHandler(this.btnSearch_Click);
+            this.pnlTop.ResumeLayout(false);
+            this.pnlTop.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgvList)).EndInit();
+            this.ResumeLayout(false);
         }
+
+        private ControlLibs.PanelEx.PanelEx pnlTop;
+        private ControlLibs.LabelEx.LabelEx lblDate;
+        private ControlLibs.DateTimePickerEx.DateTimePickerEx dtpStart;
+        private ControlLibs.LabelEx.LabelEx lblTo;
+        private ControlLibs.DateTimePickerEx.DateTimePickerEx dtpEnd;
+        private ControlLibs.ButtonEx.ButtonEx btnSearch;
+        private ControlLibs.DataGridViewEx.DataGridViewEx dgvList;
     }
 }
