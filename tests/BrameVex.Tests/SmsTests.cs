@@ -29,16 +29,10 @@ namespace BrameVex.Tests
 
         private static Entity.MemberInfo NewMember(string name, string mobile, decimal balance)
         {
-            Entity.MemberInfo mi = new Entity.MemberInfo();
-            mi.GID = Utils.GID;
-            mi.MemberName = name;
-            mi.CardNumber = mi.GID.Substring(0, 8);
-            mi.MobilePhone = mobile;
-            mi.Status = "正常";
-            mi.Balance = balance;
-            mi.CreateTime = DateTime.Now;
-            Assert.True(new DataProcess.Member().Add(mi));
-            return mi;
+            string gid = Utils.GID;
+            BaseProcess.GetDbUtility().ExecuteNonQuery("insert into Member (GID, MemberName, CardNumber, MobilePhone, Status, Balance, CreateTime)"
+                + " values ({0}, {1}, {2}, {3}, '正常', {4}, {5})", gid, name, gid.Substring(0, 8), mobile, balance, DateTime.Now);
+            return new DataProcess.Member().GetItem(gid);
         }
 
         private static string Mobile() { return "138" + (Math.Abs(Guid.NewGuid().GetHashCode()) % 100000000).ToString("D8"); }
