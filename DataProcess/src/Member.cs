@@ -254,5 +254,36 @@ namespace DataProcess
             return GetDbUtility().ExecuteNonQuery("update Member set Overdraft={0} where GID={1}", log.Overdraft, m.GID) > 0
                 && AddItem("MemberOverdraftLog", log);
         }
+
+        public bool Add(MemberInfo item)
+        {
+            return AddItem("Member", item);
+        }
+
+        public bool Update(MemberInfo item)
+        {
+            return UpdateItem("Member", item, "GID");
+        }
+
+        /// <summary>
+        /// 积分变更（score可为负），记资金变动
+        /// </summary>
+        public bool ChangeScore(MemberInfo mi, string billCode, int score, string reason, string operatorName)
+        {
+            MemberInfo m = GetItem(mi.GID);
+            int points = m.BalanceScore + score;
+            return m.GID != "" && GetDbUtility().ExecuteNonQuery("update Member set BalanceScore={0} where GID={1}", points, m.GID) > 0
+                && AddBusiness(m, billCode, "积分变更", reason, 0, 0, m.Balance, score, points, operatorName);
+        }
+
+        /// <summary>
+        /// 退卡：余额清零并注销，记资金变动
+        /// </summary>
+        public bool CardBack(MemberInfo mi, string billCode, string reason, string operatorName)
+        {
+            MemberInfo m = GetItem(mi.GID);
+            return m.GID != "" && GetDbUtility().ExecuteNonQuery("update Member set Balance=0, Status='注销' where GID={0}", m.GID) > 0
+                && AddBusiness(m, billCode, "退卡", reason, 0, m.Balance, 0, 0, m.BalanceScore, operatorName);
+        }
     }
 }

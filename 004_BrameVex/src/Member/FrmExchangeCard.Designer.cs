@@ -15,10 +15,60 @@ namespace BrameVex.Member
 
         private void InitializeComponent()
         {
-            this.ClientSize = new System.Drawing.Size(480, 360);
+            this.lblInfo = new ControlLibs.LabelEx.LabelEx();
+            this.lblNewCard = new ControlLibs.LabelEx.LabelEx();
+            this.txtNewCard = new ControlLibs.TextBoxEx.TextBoxEx();
+            this.btnSave = new ControlLibs.ButtonEx.ButtonEx();
+            this.btnCancel = new ControlLibs.ButtonEx.ButtonEx();
+            this.SuspendLayout();
+            this.lblInfo.Location = new System.Drawing.Point(13, 13);
+            this.lblInfo.Name = "lblInfo";
+            this.lblInfo.Size = new System.Drawing.Size(254, 21);
+            this.lblInfo.TabIndex = 0;
+            this.lblNewCard.AutoSize = true;
+            this.lblNewCard.Location = new System.Drawing.Point(13, 44);
+            this.lblNewCard.Name = "lblNewCard";
+            this.lblNewCard.Text = "新 卡 号：";
+            this.txtNewCard.Location = new System.Drawing.Point(90, 40);
+            this.txtNewCard.Name = "txtNewCard";
+            this.txtNewCard.Size = new System.Drawing.Size(177, 21);
+            this.txtNewCard.TabIndex = 1;
+            this.txtNewCard.MaxLength = 20;
+            this.btnSave.Location = new System.Drawing.Point(111, 73);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(75, 25);
+            this.btnSave.TabIndex = 2;
+            this.btnSave.Text = "保存&S";
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
+            this.btnCancel.Location = new System.Drawing.Point(192, 73);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 25);
+            this.btnCancel.TabIndex = 3;
+            this.btnCancel.Text = "取消&C";
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            this.AcceptButton = this.btnSave;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(280, 111);
+            this.Controls.Add(this.lblInfo);
+            this.Controls.Add(this.lblNewCard);
+            this.Controls.Add(this.txtNewCard);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
             this.Name = "FrmExchangeCard";
+            this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "会员换卡";
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
+
+        private ControlLibs.LabelEx.LabelEx lblInfo;
+        private ControlLibs.LabelEx.LabelEx lblNewCard;
+        private ControlLibs.TextBoxEx.TextBoxEx txtNewCard;
+        private ControlLibs.ButtonEx.ButtonEx btnSave;
+        private ControlLibs.ButtonEx.ButtonEx btnCancel;
     }
 }

@@ -59,6 +59,7 @@ namespace BrameVex.Member
             this.dgvMemberList = new ControlLibs.DataGridViewEx.DataGridViewEx();
             this.sfdFile = new System.Windows.Forms.SaveFileDialog();
             this.btnPresentBalanceAndScore = new ControlLibs.ButtonEx.ButtonEx();
+            this.btnBizUnlock = new ControlLibs.ButtonEx.ButtonEx();
             this.panelEx1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvMemberList)).BeginInit();
             this.SuspendLayout();
@@ -66,6 +67,7 @@ namespace BrameVex.Member
             // panelEx1
             // 
             this.panelEx1.Controls.Add(this.btnPresentBalanceAndScore);
+            this.panelEx1.Controls.Add(this.btnBizUnlock);
             this.panelEx1.Controls.Add(this.btnMemberBirth);
             this.panelEx1.Controls.Add(this.btnExport);
             this.panelEx1.Controls.Add(this.btnScoreChange);
@@ -106,6 +108,11 @@ namespace BrameVex.Member
             this.btnMemberBirth.Text = "生日统计";
             this.btnMemberBirth.UseVisualStyleBackColor = true;
             this.btnMemberBirth.Click += new System.EventHandler(this.btnMemberBirth_Click);
+            this.btnBizUnlock.Location = new System.Drawing.Point(676, 52);
+            this.btnBizUnlock.Name = "btnBizUnlock";
+            this.btnBizUnlock.Size = new System.Drawing.Size(62, 23);
+            this.btnBizUnlock.Text = "会员解锁";
+            this.btnBizUnlock.Click += new System.EventHandler(this.btnBizUnlock_Click);
             // 
             // btnExport
             // 
@@ -458,5 +465,6 @@ namespace BrameVex.Member
         private System.Windows.Forms.SaveFileDialog sfdFile;
         private ControlLibs.ButtonEx.ButtonEx btnMemberBirth;
         private ControlLibs.ButtonEx.ButtonEx btnPresentBalanceAndScore;
+        private ControlLibs.ButtonEx.ButtonEx btnBizUnlock;
     }
 }

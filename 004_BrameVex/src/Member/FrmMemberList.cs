@@ -801,8 +801,8 @@ namespace BrameVex.Member
             if (memberInfo.MemberName != null && memberInfo.MemberName != "")
             {
                 // The button labels only show which action the next click will take. The click
-                // handlers decide again from the status they load themselves. 正常 resets both
-                // labels, while 挂失 and 注销 each change only their own button. Any other status
+                // handlers decide again from the status they load themselves. Each of the three
+                // statuses sets both labels. Any other status
                 // leaves both labels as they were.
                 if (memberInfo.Status == "正常")
                 {
@@ -812,10 +812,12 @@ namespace BrameVex.Member
                 else if (memberInfo.Status == "挂失")
                 {
                     this.btnCardMiss.Text = "取消挂失";
+                    this.btnSignoutMember.Text = "注销会员";
                 }
                 else if (memberInfo.Status == "注销")
                 {
                     this.btnSignoutMember.Text = "取消注销";
+                    this.btnCardMiss.Text = "会员挂失";
                 }
             }
 
