@@ -144,7 +144,7 @@ namespace BrameVex.Tests
             TestEnv.Answer(f => DialogResult.Yes);
             FrmPloyStoreList frm = new FrmPloyStoreList();
             frm.Show();
-            string need = "5" + new Random().Next(10000, 99999);
+            string need = new Random().Next(1000, 9999).ToString();
             ((TextBox)Field(frm, "txtNeed")).Text = need;
             ((TextBox)Field(frm, "txtAmount")).Text = "50";
             ((TextBox)Field(frm, "txtScore")).Text = "100";
