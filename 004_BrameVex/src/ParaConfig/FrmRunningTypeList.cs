@@ -1,109 +1,47 @@
-using System;
-using System.Data;
-using System.Windows.Forms;
-using DataProcess;
-using FuncUtility;
 using Entity;
+using DataProcess;
 
 namespace BrameVex.ParaConfig
 {
     /// <summary>
     /// 流水牌类型设置
     /// </summary>
-    public partial class FrmRunningTypeList : ControlLibs.BaseForm
+    public partial class FrmRunningTypeList : FrmTypeListBase
     {
-        public FrmRunningTypeList()
+        public FrmRunningTypeList() : base("流水牌")
         {
             InitializeComponent();
         }
 
-        private void FrmRunningTypeList_Load(object sender, EventArgs e)
+        protected override object[] GetTypes()
         {
-            this.BindList();
+            return new RunningType().GetList();
         }
 
-        private void BindList()
+        protected override bool SaveType(string gid, string name, bool isNew)
         {
-            RunningType bll = new RunningType();
-            DataSet ds = BaseProcess.GetDataSet(bll.GetList());
-            BaseProcess.FillDataGridView(this.dgvList, "GID", new string[] { "GID:GID:80", "TypeName:类型名称:200" }, ds);
-        }
-
-        private void dgvList_SelectionChanged(object sender, EventArgs e)
-        {
-            // 选中行的名称带到输入框，改名后点修改
-            if (this.dgvList.CurrentRow != null)
-            {
-                this.txtName.Text = Convert.ToString(this.dgvList.CurrentRow.Cells["TypeName"].Value);
-            }
-        }
-
-        private void btnAdd_Click(object sender, EventArgs e)
-        {
-            this.Save("");
-        }
-
-        private void btnModify_Click(object sender, EventArgs e)
-        {
-            string id = BaseProcess.FindKeyValueFormGridSingle(this.dgvList).ToString();
-            if (id == "")
-            {
-                BaseProcess.Msg("请选择流水牌类型！");
-                return;
-            }
-            this.Save(id);
-        }
-
-        // id为空时添加，否则修改
-        private void Save(string id)
-        {
-            if (this.txtName.Text.Trim() == "")
-            {
-                BaseProcess.Msg("请填写类型名称！");
-                return;
-            }
-            foreach (DataGridViewRow r in this.dgvList.Rows)
-            {
-                if (Convert.ToString(r.Cells["TypeName"].Value) == this.txtName.Text.Trim() && r.Cells["GID"].Value.ToString() != id)
-                {
-                    BaseProcess.Msg("类型名称已经存在！");
-                    return;
-                }
-            }
             RunningTypeInfo info = new RunningTypeInfo();
-            info.GID = id == "" ? Utils.GID : id;
-            info.TypeName = this.txtName.Text.Trim();
-            RunningType bll = new RunningType();
-            if (!(id == "" ? bll.Add(info) : bll.Update(info)))
-            {
-                BaseProcess.Msg("发生系统错误，保存数据失败！");
-            }
-            this.BindList();
+            info.GID = gid;
+            info.TypeName = name;
+            return isNew ? new RunningType().Add(info) : new RunningType().Update(info);
         }
 
-        private void btnDelete_Click(object sender, EventArgs e)
+        protected override bool IsUsed(string id, string name)
         {
-            string id = BaseProcess.FindKeyValueFormGridSingle(this.dgvList).ToString();
-            if (id == "")
-            {
-                BaseProcess.Msg("请选择流水牌类型！");
-                return;
-            }
             RunningInfo[] items = new Running().GetList();
-            string name = Convert.ToString(this.dgvList.CurrentRow.Cells["TypeName"].Value);
             for (int i = 0; i < items.Length; i++)
             {
                 if (items[i].TypeName == name)
                 {
-                    BaseProcess.Msg("该类型下还有流水牌，不能删除！");
-                    return;
+                    return true;
                 }
             }
-            if (BaseProcess.Confirm("确认删除吗？"))
-            {
-                new RunningType().Delete(id);
-                this.BindList();
-            }
+            return false;
+        }
+
+        protected override void DeleteType(string id)
+        {
+            new RunningType().Delete(id);
         }
     }
 }
