@@ -8,17 +8,21 @@ using Entity;
 namespace BrameVex.ParaConfig
 {
     /// <summary>
-    /// 产品的会员等级折扣：不大于1为折扣率，大于1为该等级的固定价格
+    /// 产品的会员等级折扣：不大于1为折扣率，大于1为该等级的固定价格；项目折扣（FrmProjectDiscountList）同表同窗，按项目GID存
     /// </summary>
     public partial class FrmProductDiscountList : ControlLibs.BaseForm
     {
-        private ProductInfo pi;
+        private string itemID;
 
-        public FrmProductDiscountList(ProductInfo pi)
+        public FrmProductDiscountList(ProductInfo pi) : this(pi.GID, "产品折扣设置 - " + pi.ProductName)
+        {
+        }
+
+        protected FrmProductDiscountList(string itemID, string caption)
         {
             InitializeComponent();
-            this.pi = pi;
-            this.Text = "产品折扣设置 - " + pi.ProductName;
+            this.itemID = itemID;
+            this.Text = caption;
         }
 
         private void FrmProductDiscountList_Load(object sender, EventArgs e)
@@ -29,7 +33,7 @@ namespace BrameVex.ParaConfig
 
         private void BindList()
         {
-            DataSet ds = BaseProcess.GetDataSet(new ProductDiscount().GetList(pi.GID));
+            DataSet ds = BaseProcess.GetDataSet(new ProductDiscount().GetList(itemID));
             BaseProcess.FillDataGridView(this.dgvList, "GradeID", new string[] { "GradeID:GradeID:80", "GradeName:会员等级:150", "Scale:折扣/价格:100" }, ds);
         }
 
@@ -44,12 +48,12 @@ namespace BrameVex.ParaConfig
             }
             ProductDiscount bll = new ProductDiscount();
             // 同一等级只有一条，已有则修改
-            ProductDiscountInfo info = bll.GetItem(pi.GID, grade.GID);
+            ProductDiscountInfo info = bll.GetItem(itemID, grade.GID);
             info.Scale = scale;
             bool ok;
             if (info.GradeName == "")
             {
-                info.ProductID = pi.GID;
+                info.ProductID = itemID;
                 info.GradeID = grade.GID;
                 info.GradeName = grade.GradeName;
                 ok = bll.Add(info);
@@ -70,7 +74,7 @@ namespace BrameVex.ParaConfig
             string gradeID = BaseProcess.FindKeyValueFormGridSingle(this.dgvList).ToString();
             if (gradeID != "" && BaseProcess.Confirm("确认删除吗？"))
             {
-                new ProductDiscount().Delete(pi.GID, gradeID);
+                new ProductDiscount().Delete(itemID, gradeID);
                 this.BindList();
             }
         }
