@@ -22,7 +22,7 @@ namespace BrameVex.ActSuit
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            mi = Find(this.txtKey.Text.Trim(), this.lblMember);
+            mi = Member.FrmMemberFind.Find(this.txtKey.Text.Trim(), this.lblMember);
         }
 
         private void cboSuit_SelectedIndexChanged(object sender, EventArgs e)
@@ -62,27 +62,6 @@ namespace BrameVex.ActSuit
         private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
-        }
-
-        /// <summary>
-        /// 套餐办理：按卡号或手机查找会员并显示在lbl上；找不到或已挂失、注销时提示并返回null
-        /// </summary>
-        internal static MemberInfo Find(string key, Control lbl)
-        {
-            DataProcess.Member m = new DataProcess.Member();
-            MemberInfo mi = m.GetItemByCardNumber(key);
-            if (mi.MemberName == null || mi.MemberName == "")
-            {
-                mi = m.GetItemByMobile(key);
-            }
-            lbl.Text = "";
-            if (mi.MemberName == null || mi.MemberName == "" || mi.Status == "挂失" || mi.Status == "注销")
-            {
-                BaseProcess.Msg(mi.MemberName == null || mi.MemberName == "" ? "没有找到此会员，请检查卡号或手机号码" : "此会员已" + mi.Status + "，不能办理");
-                return null;
-            }
-            lbl.Text = mi.MemberName + "（" + mi.CardNumber + "）";
-            return mi;
         }
 
         /// <summary>

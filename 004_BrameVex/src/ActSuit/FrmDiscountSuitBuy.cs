@@ -22,7 +22,7 @@ namespace BrameVex.ActSuit
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            mi = FrmCountSuitBuy.Find(this.txtKey.Text.Trim(), this.lblMember);
+            mi = Member.FrmMemberFind.Find(this.txtKey.Text.Trim(), this.lblMember);
         }
 
         private void cboSuit_SelectedIndexChanged(object sender, EventArgs e)

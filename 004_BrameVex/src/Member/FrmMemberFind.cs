@@ -63,5 +63,26 @@ namespace BrameVex.Member
             this._DataResult = new DataProcess.Member().GetItem(id);
             this.DialogResult = DialogResult.OK;
         }
+
+        /// <summary>
+        /// 办理业务（存取款、套餐）：按卡号或手机查找会员并显示在lbl上；找不到或已挂失、注销时提示并返回null
+        /// </summary>
+        internal static MemberInfo Find(string key, Control lbl)
+        {
+            DataProcess.Member m = new DataProcess.Member();
+            MemberInfo mi = m.GetItemByCardNumber(key);
+            if (mi.MemberName == null || mi.MemberName == "")
+            {
+                mi = m.GetItemByMobile(key);
+            }
+            lbl.Text = "";
+            if (mi.MemberName == null || mi.MemberName == "" || mi.Status == "挂失" || mi.Status == "注销")
+            {
+                BaseProcess.Msg(mi.MemberName == null || mi.MemberName == "" ? "没有找到此会员，请检查卡号或手机号码" : "此会员已" + mi.Status + "，不能办理");
+                return null;
+            }
+            lbl.Text = mi.MemberName + "（" + mi.CardNumber + "）";
+            return mi;
+        }
     }
 }

@@ -21,21 +21,11 @@ namespace BrameVex.Member
 
         private void btnFind_Click(object sender, EventArgs e)
         {
-            string key = this.txtKey.Text.Trim();
-            DataProcess.Member m = new DataProcess.Member();
-            mi = m.GetItemByCardNumber(key);
-            if (mi.MemberName == null || mi.MemberName == "")
+            mi = FrmMemberFind.Find(this.txtKey.Text.Trim(), this.lblMember);
+            if (mi != null)
             {
-                mi = m.GetItemByMobile(key);
+                this.lblMember.Text += "  余额：" + mi.Balance.ToString("C", GBL_NFI);
             }
-            this.lblMember.Text = "";
-            if (mi.MemberName == null || mi.MemberName == "" || mi.Status == "挂失" || mi.Status == "注销")
-            {
-                BaseProcess.Msg(mi.MemberName == null || mi.MemberName == "" ? "没有找到此会员，请检查卡号或手机号码" : "此会员已" + mi.Status + "，不能办理");
-                mi = null;
-                return;
-            }
-            this.lblMember.Text = mi.MemberName + "（" + mi.CardNumber + "）  余额：" + mi.Balance.ToString("C", GBL_NFI);
         }
 
         private void btnSave_Click(object sender, EventArgs e)
