@@ -37,6 +37,14 @@ namespace DataProcess
             return GetItemBySql<MemberOpenDeductInfo>("select * from MemberOpenDeduct where GID={0}", gid);
         }
 
+        /// <summary>
+        /// 会员等级×员工等级的规则；无则为空规则
+        /// </summary>
+        public MemberOpenDeductInfo GetItem(string memberGradeID, string staffGradeID)
+        {
+            return GetItemBySql<MemberOpenDeductInfo>("select * from MemberOpenDeduct where MemberGradeID={0} and StaffGradeID={1}", memberGradeID, staffGradeID);
+        }
+
         public bool Delete(string gid)
         {
             return GetDbUtility().ExecuteNonQuery("delete from MemberOpenDeduct where GID={0}", gid) > 0;

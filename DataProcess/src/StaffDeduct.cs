@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Entity;
+using FuncUtility;
 
 namespace DataProcess
 {
@@ -15,12 +16,38 @@ namespace DataProcess
         }
 
         /// <summary>
-        /// 开户续卡提成（按业务单号关联会员日志）
+        /// 会员业务（2 开户续卡、3 存款续费、4 发放套餐）的员工提成一行，业绩为该业务的金额；未选员工不写
+        /// </summary>
+        public bool AddBiz(StaffInfo staff, string billCode, int deductType, decimal perforAmt, decimal deductScale, decimal deductAmt)
+        {
+            if (staff == null || staff.GID == "") return true;
+            StaffDeductInfo sd = new StaffDeductInfo();
+            sd.GID = Utils.GID;
+            sd.StaffID = staff.GID;
+            sd.StaffName = staff.StaffName;
+            sd.BillCode = billCode;
+            sd.DeductType = deductType;
+            sd.TotalPerforAmt = perforAmt;
+            sd.DeductScale = deductScale;
+            sd.DeductAmt = deductAmt;
+            return Add(sd);
+        }
+
+        /// <summary>
+        /// 规则值大于0.5为固定金额，否则为金额的比例（同销售提成）
+        /// </summary>
+        public static decimal Amount(decimal scale, decimal money)
+        {
+            return scale > 0.5m ? scale : Utils.RoundDecimal(money * scale, 4);
+        }
+
+        /// <summary>
+        /// 开户续卡提成（按业务单号关联该单的第一条会员日志）
         /// </summary>
         public DataTable GetStaffCardSale(DateTime start, DateTime end, string searchType, string searchKey, long shopID)
         {
             return Report("select sd.GID, sd.BillCode, l.CreateTime, sd.StaffName, sd.TotalPerforAmt, l.MemberName, l.CardNumber, l.LogType, l.LogContent, l.OperatorName"
-                + " from StaffDeduct sd join MemberLog l on l.BillCode=sd.BillCode", "l", 2, start, end, searchType, searchKey, shopID);
+                + " from StaffDeduct sd join MemberLog l on l.rowid=(select min(rowid) from MemberLog where BillCode=sd.BillCode)", "l", 2, start, end, searchType, searchKey, shopID);
         }
 
         /// <summary>
@@ -40,7 +67,7 @@ namespace DataProcess
             string suitTable = suitType == "折扣" ? "MemberDiscountSuit" : "MemberCountSuit";
             return Report("select sd.GID, sd.BillCode, l.CreateTime, sd.StaffName, sd.TotalPerforAmt, ms.SuitName,"
                 + " (select ifnull(sum(f.Income),0) from FinanceBalance f where f.BillCode=sd.BillCode) as SuitFee, l.OperatorName"
-                + " from StaffDeduct sd join " + suitTable + " ms on ms.BillCode=sd.BillCode join MemberLog l on l.BillCode=sd.BillCode",
+                + " from StaffDeduct sd join " + suitTable + " ms on ms.BillCode=sd.BillCode join MemberLog l on l.rowid=(select min(rowid) from MemberLog where BillCode=sd.BillCode)",
                 "l", 4, start, end, searchType, searchKey, shopID);
         }
 

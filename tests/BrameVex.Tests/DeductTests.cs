@@ -2,8 +2,11 @@ using System;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using BrameVex.ActSuit;
 using BrameVex.Business;
 using BrameVex.DeductConfig;
+using BrameVex.Member;
+using BrameVex.ReportData.StaffReport;
 using ControlLibs;
 using DataProcess;
 using Entity;
@@ -152,6 +155,136 @@ namespace BrameVex.Tests
             Get<TextBox>(list, "txtKey").Text = "员工" + k;
             Run(list, "btnSearch_Click");
             Assert.Equal(2, Get<DataGridView>(list, "dgvList").Rows.Count);
+        }
+
+        // 员工等级与该等级的员工
+        private static string GradedStaff(string k, out string grade)
+        {
+            grade = Utils.GID;
+            Sql("insert into StaffGrade (GID, GradeName) values ({0},{1})", grade, "级" + k);
+            return NewStaff(k, grade);
+        }
+
+        // 会员（余额0），返回卡号
+        private static string NewMember(string k)
+        {
+            Sql("insert into Member (GID, MemberName, CardNumber, Status, CreateTime, ExpireTime) values ({0},{1},{2},'正常',{3},{4})",
+                Utils.GID, "会员" + k, "D" + k, DateTime.Now, DateTime.Now.AddYears(1));
+            return "D" + k;
+        }
+
+        // 员工报表某页按员工姓名检索
+        private static DataGridView StaffReport(string tab, string staffName, string suitType)
+        {
+            FrmStaffReport frm = new FrmStaffReport();
+            frm.Show();
+            if (suitType != null) Get<ComboBox>(frm, "cboSuitType").Text = suitType;
+            Get<ComboBox>(frm, "cbo" + tab + "SearchType").Text = "员工姓名";
+            Get<TextBox>(frm, "txt" + tab + "SearchKey").Text = staffName;
+            Run(frm, "btn" + tab + "Search_Click");
+            return Get<DataGridView>(frm, "dgv" + tab + "List");
+        }
+
+        private static DataRow[] Deducts(string staff)
+        {
+            return BaseProcess.GetDbUtility().ExecuteDataSet("select * from StaffDeduct where StaffID={0} order by rowid", staff).Tables[0].Select();
+        }
+
+        [Fact]
+        public void OpeningWithStaffTakesTheGradeRuleAndIsListedOnce()
+        {
+            string k = Utils.GID.Substring(0, 6), grade, mgrade = Utils.GID;
+            string staff = GradedStaff(k, out grade);
+            Sql("insert into MemberGrade (GID, GradeName, CardFee, ExpiredDay) values ({0},{1},20,365)", mgrade, "金卡" + k);
+            // 卡费提成固定5元，开户存款提成10%
+            FrmMemberOpenDeductOP rule = new FrmMemberOpenDeductOP();
+            rule.Show();
+            Pick(rule, "cboMemberGrade", "金卡" + k);
+            Pick(rule, "cboStaffGrade", "级" + k);
+            Get<TextBox>(rule, "txtCardFeeDeduct").Text = "5";
+            Get<TextBox>(rule, "txtFirstStoreDeduct").Text = "0.1";
+            Run(rule, "btnSave_Click");
+
+            FrmMemberOP op = new FrmMemberOP();
+            op.Show();
+            Pick(op, "cboGrade", "金卡" + k);
+            Pick(op, "cboStaff", "员工" + k);
+            Get<TextBox>(op, "txtCardNumber").Text = "K" + k;
+            Get<TextBox>(op, "txtMemberName").Text = "开户" + k;
+            Get<TextBox>(op, "txtStore").Text = "500";
+            Run(op, "btnSave_Click");
+
+            DataRow sd = Deducts(staff)[0];
+            Assert.Equal(2L, sd["DeductType"]);
+            Assert.Equal(520m, Convert.ToDecimal(sd["TotalPerforAmt"]));
+            Assert.Equal(55m, Convert.ToDecimal(sd["DeductAmt"]));
+            DataGridView dgv = StaffReport("so", "员工" + k, null);
+            Assert.Equal(1, dgv.Rows.Count);
+            Assert.Equal("会员开卡", dgv.Rows[0].Cells["LogType"].Value);
+        }
+
+        [Fact]
+        public void DepositWithStaffTakesTheStoreRuleAndCountsInPayroll()
+        {
+            string k = Utils.GID.Substring(0, 6), grade;
+            string staff = GradedStaff(k, out grade);
+            string card = NewMember(k);
+            FrmMemberStoreDeduct rule = new FrmMemberStoreDeduct();
+            rule.Show();
+            Pick(rule, "cboGrade", "级" + k);
+            Get<TextBox>(rule, "txtScale").Text = "0.05";
+            Run(rule, "btnSave_Click");
+
+            // 选员工存1000，再以（无）存100：只有前一笔有提成
+            foreach (string who in new string[] { "员工" + k, "（无）" })
+            {
+                FrmStoreMoney f = new FrmStoreMoney();
+                f.Show();
+                Get<TextBox>(f, "txtKey").Text = card;
+                Run(f, "btnFind_Click");
+                Get<TextBox>(f, "txtAmount").Text = who == "（无）" ? "100" : "1000";
+                Pick(f, "cboStaff", who);
+                Run(f, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+
+            DataRow[] sd = Deducts(staff);
+            Assert.Single(sd);
+            Assert.Equal(3L, sd[0]["DeductType"]);
+            Assert.Equal(1000m, Convert.ToDecimal(sd[0]["TotalPerforAmt"]));
+            Assert.Equal(50m, Convert.ToDecimal(sd[0]["DeductAmt"]));
+            Assert.Equal(1, StaffReport("ss", "员工" + k, null).Rows.Count);
+            FrmStaffPayroll pay = new FrmStaffPayroll();
+            pay.Show();
+            Run(pay, "btnSearch_Click");
+            Assert.Equal(50m, Convert.ToDecimal(Row(Get<DataGridView>(pay, "dgvList"), "StaffName", "员工" + k).Cells["DeductAmt"].Value));
+        }
+
+        [Fact]
+        public void PackageSalesWithStaffAreListedByKindWithTheFeeAsPerformance()
+        {
+            string k = Utils.GID.Substring(0, 6), grade;
+            string staff = GradedStaff(k, out grade);
+            string card = NewMember(k);
+            Sql("insert into CountSuit (GID, SuitName, SuitFee, ProjectProperty) values ({0},{1},300,'')", Utils.GID, "计次" + k);
+            Sql("insert into DiscountSuit (GID, SuitName, SuitFee, StoreFee, Discount) values ({0},{1},400,500,0.9)", Utils.GID, "折扣" + k);
+            foreach (Form f in new Form[] { new FrmCountSuitBuy(), new FrmDiscountSuitBuy() })
+            {
+                f.Show();
+                Get<TextBox>(f, "txtKey").Text = card;
+                Run(f, "btnFind_Click");
+                Pick(f, "cboSuit", (f is FrmCountSuitBuy ? "计次" : "折扣") + k);
+                Pick(f, "cboStaff", "员工" + k);
+                Run(f, "btnSave_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+
+            DataRow[] sd = Deducts(staff);
+            Assert.Equal(new object[] { 4L, 4L }, new object[] { sd[0]["DeductType"], sd[1]["DeductType"] });
+            Assert.Equal(new decimal[] { 300, 400 }, new decimal[] { Convert.ToDecimal(sd[0]["TotalPerforAmt"]), Convert.ToDecimal(sd[1]["TotalPerforAmt"]) });
+            Assert.Equal(0m, Convert.ToDecimal(sd[0]["DeductAmt"]));
+            Assert.Equal(300m, Convert.ToDecimal(StaffReport("st", "员工" + k, "计次").Rows[0].Cells["SuitFee"].Value));
+            Assert.Equal(1, StaffReport("st", "员工" + k, "折扣").Rows.Count);
         }
     }
 }

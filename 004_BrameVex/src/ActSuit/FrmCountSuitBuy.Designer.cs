@@ -26,6 +26,8 @@ namespace BrameVex.ActSuit
             this.txtAmount = new ControlLibs.NumberTextBoxEx.NumberTextBoxEx();
             this.lblPayment = new ControlLibs.LabelEx.LabelEx();
             this.cboPayment = new ControlLibs.ComboBoxEx.ComboBoxEx();
+            this.lblStaff = new ControlLibs.LabelEx.LabelEx();
+            this.cboStaff = new ControlLibs.ComboBoxEx.ComboBoxEx();
             this.btnSave = new ControlLibs.ButtonEx.ButtonEx();
             this.btnCancel = new ControlLibs.ButtonEx.ButtonEx();
             this.SuspendLayout();
@@ -61,17 +63,26 @@ namespace BrameVex.ActSuit
             this.cboPayment.Items.AddRange(new object[] { "现金", "银行卡" });
             this.cboPayment.Location = new System.Drawing.Point(110, 178);
             this.cboPayment.Size = new System.Drawing.Size(170, 20);
-            this.btnSave.Location = new System.Drawing.Point(210, 220);
+            this.lblStaff.AutoSize = true;
+            this.lblStaff.Location = new System.Drawing.Point(12, 212);
+            this.lblStaff.Name = "lblStaff";
+            this.lblStaff.Text = "提成员工：";
+            this.cboStaff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboStaff.Location = new System.Drawing.Point(110, 208);
+            this.cboStaff.Name = "cboStaff";
+            this.cboStaff.Size = new System.Drawing.Size(170, 20);
+            this.cboStaff.TabIndex = 13;
+            this.btnSave.Location = new System.Drawing.Point(210, 250);
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.Text = "确定";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.btnCancel.Location = new System.Drawing.Point(290, 220);
+            this.btnCancel.Location = new System.Drawing.Point(290, 250);
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.Text = "取消";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(390, 260);
+            this.ClientSize = new System.Drawing.Size(390, 290);
             this.Controls.Add(this.lblKey);
             this.Controls.Add(this.txtKey);
             this.Controls.Add(this.btnFind);
@@ -83,6 +94,8 @@ namespace BrameVex.ActSuit
             this.Controls.Add(this.txtAmount);
             this.Controls.Add(this.lblPayment);
             this.Controls.Add(this.cboPayment);
+            this.Controls.Add(this.lblStaff);
+            this.Controls.Add(this.cboStaff);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -106,6 +119,8 @@ namespace BrameVex.ActSuit
         private ControlLibs.NumberTextBoxEx.NumberTextBoxEx txtAmount;
         private ControlLibs.LabelEx.LabelEx lblPayment;
         private ControlLibs.ComboBoxEx.ComboBoxEx cboPayment;
+        private ControlLibs.LabelEx.LabelEx lblStaff;
+        private ControlLibs.ComboBoxEx.ComboBoxEx cboStaff;
         private ControlLibs.ButtonEx.ButtonEx btnSave;
         private ControlLibs.ButtonEx.ButtonEx btnCancel;
     }

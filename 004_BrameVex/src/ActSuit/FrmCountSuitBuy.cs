@@ -17,6 +17,7 @@ namespace BrameVex.ActSuit
         {
             InitializeComponent();
             this.cboPayment.SelectedIndex = 0;
+            Business.FrmBillingQuick.FillStaff(this.cboStaff);
             BaseProcess.FillComboBox(this.cboSuit, "SuitName", "GID", new CountSuit().GetList(), null, null);
         }
 
@@ -53,7 +54,7 @@ namespace BrameVex.ActSuit
             {
                 if (s.Split(':').Length == 3) mcs.BalanceCount += Utils.GetInt(s.Split(':')[2]);
             }
-            if (Sell(mi, mcs.BillCode, "计次套餐", csi.SuitName, this.txtAmount.Text, this.cboPayment.Text, delegate { return new MemberCountSuit().Add(mcs); }))
+            if (Sell(mi, mcs.BillCode, "计次套餐", csi.SuitName, this.txtAmount.Text, this.cboPayment.Text, (StaffInfo)this.cboStaff.SelectedItem, delegate { return new MemberCountSuit().Add(mcs); }))
             {
                 this.DialogResult = DialogResult.OK;
             }
@@ -65,9 +66,9 @@ namespace BrameVex.ActSuit
         }
 
         /// <summary>
-        /// 套餐办理：一个事务中写会员套餐（add）、实收金额的收支记录和会员日志；成功返回true
+        /// 套餐办理：一个事务中写会员套餐（add）、实收金额的收支记录、会员日志和员工的发放套餐业绩（套餐无提成规则）；成功返回true
         /// </summary>
-        internal static bool Sell(MemberInfo mi, string billCode, string type, string suitName, string amountText, string payment, Func<bool> add)
+        internal static bool Sell(MemberInfo mi, string billCode, string type, string suitName, string amountText, string payment, StaffInfo staff, Func<bool> add)
         {
             decimal amount = Utils.RoundDecimal(Utils.GetDecimal(amountText), 2);
             if (amount < 0)
@@ -103,7 +104,8 @@ namespace BrameVex.ActSuit
             BaseProcess.StartTrans();
             try
             {
-                ok = add() && (amount == 0 || new FinanceBalance().Add(fbi)) && new MemberLog().Add(mli);
+                ok = add() && (amount == 0 || new FinanceBalance().Add(fbi)) && new MemberLog().Add(mli)
+                    && new StaffDeduct().AddBiz(staff, billCode, 4, amount, 0, 0);
             }
             catch
             {

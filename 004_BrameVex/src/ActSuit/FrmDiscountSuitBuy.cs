@@ -17,6 +17,7 @@ namespace BrameVex.ActSuit
         {
             InitializeComponent();
             this.cboPayment.SelectedIndex = 0;
+            Business.FrmBillingQuick.FillStaff(this.cboStaff);
             BaseProcess.FillComboBox(this.cboSuit, "SuitName", "GID", new DiscountSuit().GetList(), null, null);
         }
 
@@ -48,7 +49,7 @@ namespace BrameVex.ActSuit
             mds.SuitID = dsi.GID;
             mds.SuitName = dsi.SuitName;
             mds.BalanceFee = dsi.StoreFee;
-            if (FrmCountSuitBuy.Sell(mi, mds.BillCode, "折扣套餐", dsi.SuitName, this.txtAmount.Text, this.cboPayment.Text, delegate { return new MemberDiscountSuit().Add(mds); }))
+            if (FrmCountSuitBuy.Sell(mi, mds.BillCode, "折扣套餐", dsi.SuitName, this.txtAmount.Text, this.cboPayment.Text, (StaffInfo)this.cboStaff.SelectedItem, delegate { return new MemberDiscountSuit().Add(mds); }))
             {
                 this.DialogResult = DialogResult.OK;
             }

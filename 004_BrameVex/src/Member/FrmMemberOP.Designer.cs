@@ -37,6 +37,8 @@ namespace BrameVex.Member
             this.txtStore = new ControlLibs.NumberTextBoxEx.NumberTextBoxEx();
             this.lblRemark = new ControlLibs.LabelEx.LabelEx();
             this.txtRemark = new ControlLibs.TextBoxEx.TextBoxEx();
+            this.lblStaff = new ControlLibs.LabelEx.LabelEx();
+            this.cboStaff = new ControlLibs.ComboBoxEx.ComboBoxEx();
             this.btnSave = new ControlLibs.ButtonEx.ButtonEx();
             this.btnCancel = new ControlLibs.ButtonEx.ButtonEx();
             this.SuspendLayout();
@@ -144,13 +146,22 @@ namespace BrameVex.Member
             this.txtRemark.Size = new System.Drawing.Size(197, 21);
             this.txtRemark.TabIndex = 10;
             this.txtRemark.MaxLength = 100;
-            this.btnSave.Location = new System.Drawing.Point(131, 316);
+            this.lblStaff.AutoSize = true;
+            this.lblStaff.Location = new System.Drawing.Point(13, 314);
+            this.lblStaff.Name = "lblStaff";
+            this.lblStaff.Text = "提成员工：";
+            this.cboStaff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboStaff.Location = new System.Drawing.Point(90, 310);
+            this.cboStaff.Name = "cboStaff";
+            this.cboStaff.Size = new System.Drawing.Size(197, 20);
+            this.cboStaff.TabIndex = 13;
+            this.btnSave.Location = new System.Drawing.Point(131, 343);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 25);
             this.btnSave.TabIndex = 11;
             this.btnSave.Text = "保存&S";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
-            this.btnCancel.Location = new System.Drawing.Point(212, 316);
+            this.btnCancel.Location = new System.Drawing.Point(212, 343);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 25);
             this.btnCancel.TabIndex = 12;
@@ -158,7 +169,7 @@ namespace BrameVex.Member
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.AcceptButton = this.btnSave;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(300, 354);
+            this.ClientSize = new System.Drawing.Size(300, 381);
             this.Controls.Add(this.lblGrade);
             this.Controls.Add(this.cboGrade);
             this.Controls.Add(this.lblCardNumber);
@@ -181,6 +192,8 @@ namespace BrameVex.Member
             this.Controls.Add(this.txtStore);
             this.Controls.Add(this.lblRemark);
             this.Controls.Add(this.txtRemark);
+            this.Controls.Add(this.lblStaff);
+            this.Controls.Add(this.cboStaff);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -217,6 +230,8 @@ namespace BrameVex.Member
         private ControlLibs.NumberTextBoxEx.NumberTextBoxEx txtStore;
         private ControlLibs.LabelEx.LabelEx lblRemark;
         private ControlLibs.TextBoxEx.TextBoxEx txtRemark;
+        private ControlLibs.LabelEx.LabelEx lblStaff;
+        private ControlLibs.ComboBoxEx.ComboBoxEx cboStaff;
         private ControlLibs.ButtonEx.ButtonEx btnSave;
         private ControlLibs.ButtonEx.ButtonEx btnCancel;
     }

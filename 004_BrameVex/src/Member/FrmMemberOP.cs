@@ -20,6 +20,7 @@ namespace BrameVex.Member
             InitializeComponent();
             this.cboGender.SelectedIndex = 0;
             this.cboBirthType.SelectedIndex = 0;
+            Business.FrmBillingQuick.FillStaff(this.cboStaff);
         }
 
         public FrmMemberOP(MemberInfo mi)
@@ -46,6 +47,7 @@ namespace BrameVex.Member
             this.cboGrade.Enabled = false;
             this.txtPass.Enabled = false;
             this.txtStore.Enabled = false;
+            this.cboStaff.Enabled = false;
         }
 
         private void FrmMemberOP_Load(object sender, EventArgs e)
@@ -118,13 +120,18 @@ namespace BrameVex.Member
                 mi.ExpireTime = grade.ExpiredDay > 0 ? DateTime.Now.AddDays(grade.ExpiredDay) : DateTime.Now.AddYears(100);
                 mi.ShopName = GBL_SoftAccount.ShopName;
                 string billCode = Bill("KK-");
+                // 开户提成：会员等级×员工等级的规则，卡费部分按卡费、首存部分按首次存款
+                StaffInfo si = (StaffInfo)this.cboStaff.SelectedItem;
+                MemberOpenDeductInfo rule = new MemberOpenDeduct().GetItem(grade.GID, si.GradeID);
+                decimal deduct = StaffDeduct.Amount(rule.CardFeeDeduct, grade.CardFee) + (store > 0 ? StaffDeduct.Amount(rule.FirstStoreDeduct, store) : 0);
                 ok = InTrans(delegate
                 {
                     return bll.Add(mi)
                         && AddLog(mi, billCode, "会员开卡", "会员开卡，卡号：" + card + "，卡费：" + grade.CardFee.ToString("C", GBL_NFI))
                         && (grade.CardFee <= 0 || AddFinance(mi, billCode, grade.CardFee, "会员办卡"))
                         && (store <= 0 || (bll.Store(mi, billCode, "开卡存款", store, 0, 0, GBL_OperatorID, GBL_OperatorName)
-                            && AddFinance(mi, billCode, store, "会员存款") && AddLog(mi, billCode, "会员存款", "开卡存款，存款金额：" + store.ToString("C", GBL_NFI))));
+                            && AddFinance(mi, billCode, store, "会员存款") && AddLog(mi, billCode, "会员存款", "开卡存款，存款金额：" + store.ToString("C", GBL_NFI))))
+                        && new StaffDeduct().AddBiz(si, billCode, 2, grade.CardFee + Math.Max(store, 0), 0, deduct);
                 });
             }
             if (ok)

@@ -25,6 +25,8 @@ namespace BrameVex.Member
             this.txtPresent = new ControlLibs.NumberTextBoxEx.NumberTextBoxEx();
             this.labelEx4 = new ControlLibs.LabelEx.LabelEx();
             this.cboPayment = new ControlLibs.ComboBoxEx.ComboBoxEx();
+            this.lblStaff = new ControlLibs.LabelEx.LabelEx();
+            this.cboStaff = new ControlLibs.ComboBoxEx.ComboBoxEx();
             this.btnSave = new ControlLibs.ButtonEx.ButtonEx();
             this.btnCancel = new ControlLibs.ButtonEx.ButtonEx();
             this.SuspendLayout();
@@ -107,9 +109,21 @@ namespace BrameVex.Member
             this.cboPayment.Name = "cboPayment";
             this.cboPayment.TabIndex = 9;
             // 
+            // cboStaff
+            // 
+            this.lblStaff.AutoSize = true;
+            this.lblStaff.Location = new System.Drawing.Point(12, 168);
+            this.lblStaff.Name = "lblStaff";
+            this.lblStaff.Text = "提成员工：";
+            this.cboStaff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboStaff.Location = new System.Drawing.Point(110, 164);
+            this.cboStaff.Name = "cboStaff";
+            this.cboStaff.Size = new System.Drawing.Size(170, 20);
+            this.cboStaff.TabIndex = 12;
+            // 
             // btnSave
             // 
-            this.btnSave.Location = new System.Drawing.Point(210, 180);
+            this.btnSave.Location = new System.Drawing.Point(210, 210);
             this.btnSave.Size = new System.Drawing.Size(75, 23);
             this.btnSave.Text = "确定";
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -118,7 +132,7 @@ namespace BrameVex.Member
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(290, 180);
+            this.btnCancel.Location = new System.Drawing.Point(290, 210);
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.Text = "取消";
             this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
@@ -127,7 +141,7 @@ namespace BrameVex.Member
             // 
             // FrmStoreMoney
             // 
-            this.ClientSize = new System.Drawing.Size(390, 220);
+            this.ClientSize = new System.Drawing.Size(390, 250);
             this.Controls.Add(this.labelEx1);
             this.Controls.Add(this.txtKey);
             this.Controls.Add(this.btnFind);
@@ -138,6 +152,8 @@ namespace BrameVex.Member
             this.Controls.Add(this.txtPresent);
             this.Controls.Add(this.labelEx4);
             this.Controls.Add(this.cboPayment);
+            this.Controls.Add(this.lblStaff);
+            this.Controls.Add(this.cboStaff);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnCancel);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
@@ -160,6 +176,8 @@ namespace BrameVex.Member
         private ControlLibs.NumberTextBoxEx.NumberTextBoxEx txtPresent;
         private ControlLibs.LabelEx.LabelEx labelEx4;
         private ControlLibs.ComboBoxEx.ComboBoxEx cboPayment;
+        private ControlLibs.LabelEx.LabelEx lblStaff;
+        private ControlLibs.ComboBoxEx.ComboBoxEx cboStaff;
         private ControlLibs.ButtonEx.ButtonEx btnSave;
         private ControlLibs.ButtonEx.ButtonEx btnCancel;
     }

@@ -19,6 +19,7 @@ namespace BrameVex.Member
         {
             InitializeComponent();
             this.cboPayment.SelectedIndex = 0;
+            Business.FrmBillingQuick.FillStaff(this.cboStaff);
             this.txtAmount.TextChanged += new EventHandler(this.txtAmount_TextChanged);
         }
 
@@ -84,12 +85,17 @@ namespace BrameVex.Member
             mli.OperatorID = GBL_OperatorID;
             mli.OperatorName = GBL_OperatorName;
 
+            // 存款提成：员工等级的存款提成规则
+            StaffInfo si = (StaffInfo)this.cboStaff.SelectedItem;
+            decimal scale = new MemberStoreDeduct().GetItem(si.GradeID).DeductScale;
+
             bool ok;
             BaseProcess.StartTrans();
             try
             {
                 ok = new DataProcess.Member().Store(mi, billCode, "会员存款", amount, present, ploy.PresentScore, GBL_OperatorID, GBL_OperatorName)
-                    && new FinanceBalance().Add(fbi) && new MemberLog().Add(mli);
+                    && new FinanceBalance().Add(fbi) && new MemberLog().Add(mli)
+                    && new StaffDeduct().AddBiz(si, billCode, 3, amount, scale, StaffDeduct.Amount(scale, amount));
             }
             catch
             {
