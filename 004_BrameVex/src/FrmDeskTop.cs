@@ -1410,6 +1410,8 @@ namespace BrameVex
                     BaseProcess.StartTrans();
                     try
                     {
+                        // 服务员工复位为空闲
+                        foreach (BillProjectServerInfo s in bsp.GetList(bi.BillID)) new Running().SetStatus(s.StaffID, 0);
                         if (bm.Delete(bi.BillID))
                         {
                             bitem.DeleteByBillID(bi.BillID);

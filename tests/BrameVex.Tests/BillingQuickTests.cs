@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using System.Windows.Forms;
 using BrameVex.Business;
+using BrameVex.ReportData.StaffReport;
 using ControlLibs;
 using DataProcess;
 using Entity;
@@ -167,6 +168,66 @@ namespace BrameVex.Tests
             Assert.Equal(DialogResult.OK, CheckOut(bmi.GID, "80").DialogResult);
             Assert.Equal(3, new MemberCountSuit().GetItem(count).BalanceCount);
             Assert.Equal(155m, new MemberDiscountSuit().GetItem(disc).BalanceFee);
+        }
+
+        [Fact]
+        public void LineWithoutStaffIsShownAndChargedOnce()
+        {
+            TestEnv.Answer(f => DialogResult.OK);
+            string k = Key(), product = NewItem("Product", "发胶" + k, 30);
+            BrandInfo bi = NewBrand();
+            FrmBillingQuick frm = Open(bi, "", product);
+            Pick(frm, "cboProduct", "发胶" + k);
+            Run(frm, "btnAddProduct_Click");
+            Assert.Equal(1, Get<DataGridView>(frm, "dgvItems").Rows.Count);
+            Assert.Equal("应收：" + 30m.ToString("C", BaseForm.GBL_NFI), Get<Label>(frm, "lblTotal").Text);
+            Run(frm, "btnSave_Click");
+            Assert.Equal(30m, new BillMain().GetItem(new Brand().GetItem(bi.GID).BillID).ShouldPay);
+        }
+
+        // 点客、轮客各一单：服务记录带类型和员工水牌的类型，轮客点客汇总各计1；撤销单据后员工空闲
+        [Fact]
+        public void ServiceLinesRecordPointOrTurnAndRevokeFreesTheStaff()
+        {
+            TestEnv.Answer(f => DialogResult.OK);
+            string k = Key(), staff = Utils.GID, project = NewItem("Project", "烫发" + k, 100);
+            Sql("insert into Staff (GID, StaffName, StaffCode, GradeID, ShopName) values ({0},{1},{2},'',{3})", staff, "技师" + k, k, BaseForm.GBL_SoftAccount.ShopName);
+            Sql("insert into Running (GID, StaffID, TypeName, Status) values ({0},{1},{2},0)", Utils.GID, staff, "水牌" + k);
+            BrandInfo[] brands = { NewBrand(), NewBrand() };
+            // 桌面按手牌类型列出手牌
+            Sql("insert into BrandType (GID, TypeName) values ({0},{0})", k);
+            Sql("update Brand set TypeName={0} where GID in ({1},{2})", k, brands[0].GID, brands[1].GID);
+            for (int i = 0; i < 2; i++)
+            {
+                FrmBillingQuick frm = Open(brands[i], "", project);
+                Pick(frm, "cboProject", "烫发" + k);
+                Pick(frm, "cboStaff", "技师" + k);
+                Get<CheckBox>(frm, "chkPoint").Checked = i == 0;
+                Run(frm, "btnAddProject_Click");
+                Run(frm, "btnSave_Click");
+                BillProjectServerInfo s = new BillProjectServer().GetList(new Brand().GetItem(brands[i].GID).BillID)[0];
+                Assert.Equal((i == 0 ? "点客" : "轮客") + "/水牌" + k, s.TurnTypeName + "/" + s.RunningTypeName);
+            }
+            FrmStaffReport report = new FrmStaffReport();
+            report.Show();
+            report.GetType().GetMethod("btnpsSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, new object[] { null, EventArgs.Empty });
+            DataGridViewRow row = null;
+            foreach (DataGridViewRow r in Get<DataGridView>(report, "dgvpsList").Rows) if (("技师" + k).Equals(r.Cells["StaffName"].Value)) row = r;
+            Assert.Equal("1,1", row.Cells["TurnCount"].Value + "," + row.Cells["PointCount"].Value);
+
+            FrmMain main = StartTests.StartMain();
+            FrmDeskTop desk = StartTests.Desk(main);
+            TestEnv.Answer(f => DialogResult.Yes, main, desk);
+            foreach (BrandInfo b in brands)
+            {
+                ListView lv = Get<ListView>(desk, "lstvRoom");
+                lv.SelectedItems.Clear();
+                lv.Items["BrandItem_" + b.GID].Selected = true;
+                Run(desk, "BillDeleteFToolStripMenuItem_Click");
+            }
+            Assert.Contains("系统提示:撤销成功", TestEnv.Seen);
+            Assert.Equal(0L, Convert.ToInt64(One("select Status from Running where StaffID={0}", staff)));
+            main.Dispose();
         }
     }
 }

@@ -35,7 +35,7 @@ namespace BrameVex.Tests
         }
 
         // 同 Program：以 admin 打开主窗口
-        private static FrmMain StartMain()
+        internal static FrmMain StartMain()
         {
             Application.EnableVisualStyles();
             OperatorInfo admin = null;
@@ -50,7 +50,7 @@ namespace BrameVex.Tests
         }
 
         // 摘掉桌面挂在全局的异常处理，免得影响其他测试
-        private static FrmDeskTop Desk(FrmMain main)
+        internal static FrmDeskTop Desk(FrmMain main)
         {
             FrmDeskTop desk = (FrmDeskTop)main.MdiChildren[0];
             Application.ThreadException -= (ThreadExceptionEventHandler)Delegate.CreateDelegate(typeof(ThreadExceptionEventHandler), desk, "OnThreadException");

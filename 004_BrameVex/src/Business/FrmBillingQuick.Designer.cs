@@ -28,6 +28,7 @@ namespace BrameVex.Business
             this.btnAddProduct = new ControlLibs.ButtonEx.ButtonEx();
             this.lblSuit = new ControlLibs.LabelEx.LabelEx();
             this.cboSuit = new ControlLibs.ComboBoxEx.ComboBoxEx();
+            this.chkPoint = new ControlLibs.CheckBoxEx.CheckBoxEx();
             this.lblTotal = new ControlLibs.LabelEx.LabelEx();
             this.btnDelete = new ControlLibs.ButtonEx.ButtonEx();
             this.btnSave = new ControlLibs.ButtonEx.ButtonEx();
@@ -101,6 +102,11 @@ namespace BrameVex.Business
             this.cboSuit.Size = new System.Drawing.Size(180, 20);
             this.cboSuit.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboSuit.TabIndex = 12;
+            this.chkPoint.AutoSize = true;
+            this.chkPoint.Location = new System.Drawing.Point(272, 100);
+            this.chkPoint.Name = "chkPoint";
+            this.chkPoint.TabIndex = 18;
+            this.chkPoint.Text = "点客（顾客指定服务员工）";
             this.lblTotal.AutoSize = true;
             this.lblTotal.Location = new System.Drawing.Point(12, 368);
             this.lblTotal.Name = "lblTotal";
@@ -149,6 +155,7 @@ namespace BrameVex.Business
             this.Controls.Add(this.btnAddProduct);
             this.Controls.Add(this.lblSuit);
             this.Controls.Add(this.cboSuit);
+            this.Controls.Add(this.chkPoint);
             this.Controls.Add(this.lblTotal);
             this.Controls.Add(this.btnDelete);
             this.Controls.Add(this.btnSave);
@@ -179,6 +186,7 @@ namespace BrameVex.Business
         private ControlLibs.ButtonEx.ButtonEx btnAddProduct;
         private ControlLibs.LabelEx.LabelEx lblSuit;
         private ControlLibs.ComboBoxEx.ComboBoxEx cboSuit;
+        private ControlLibs.CheckBoxEx.CheckBoxEx chkPoint;
         private ControlLibs.LabelEx.LabelEx lblTotal;
         private ControlLibs.ButtonEx.ButtonEx btnDelete;
         private ControlLibs.ButtonEx.ButtonEx btnSave;

@@ -78,18 +78,25 @@ namespace BrameVex.Business
             lblBill.Text = "手牌：" + brand.BrandName + "    单号：" + bmi.BillCode + "    会员：" + (mi == null ? "非会员" : mi.MemberName + "（" + mi.GradeName + "）");
             BaseProcess.FillComboBox(cboSuit, "SuitName", "GID", suits.ToArray(), "普通消费", null);
 
-            StaffInfo none = new StaffInfo();
-            none.GID = "";
-            none.StaffName = "（无）";
-            StaffInfo[] staffs = new Staff().GetList("", BaseProcess.SoftAccountID);
             BaseProcess.FillComboBox(cboProject, "ProjectName", "GID", new Project().GetList(""), null, null);
-            BaseProcess.FillComboBox(cboStaff, "StaffName", "GID", staffs, none, null);
+            FillStaff(cboStaff);
             BaseProcess.FillComboBox(cboProduct, "ProductName", "GID", new Product().GetList(""), null, null);
-            BaseProcess.FillComboBox(cboSaleStaff, "StaffName", "GID", staffs, none, null);
+            FillStaff(cboSaleStaff);
 
             ProductDepotInfo[] depots = new DataProcess.ProductDepot().GetList();
             DepotID = depots.Length > 0 ? depots[0].GID : "";
             BindItems();
+        }
+
+        /// <summary>
+        /// 员工下拉框：首项为（无），即不计提成
+        /// </summary>
+        internal static void FillStaff(ComboBox cbo)
+        {
+            StaffInfo none = new StaffInfo();
+            none.GID = "";
+            none.StaffName = "（无）";
+            BaseProcess.FillComboBox(cbo, "StaffName", "GID", new Staff().GetList("", BaseProcess.SoftAccountID), none, null);
         }
 
         private void btnAddProject_Click(object sender, EventArgs e)
@@ -102,7 +109,11 @@ namespace BrameVex.Business
             }
             BillItemInfo bii = AddLine(0, pi.GID, pi.ProjectName, pi.SalePrice);
             StaffInfo si = (StaffInfo)cboStaff.SelectedItem;
-            if (bii == null || si == null || si.GID == "") return;
+            if (bii == null || si == null || si.GID == "")
+            {
+                BindItems();
+                return;
+            }
 
             // 项目提成：比例大于0.5为固定金额，否则按业绩（本行金额）计
             BillProjectServerInfo bps = new BillProjectServerInfo();
@@ -113,6 +124,13 @@ namespace BrameVex.Business
             bps.PerforAmt = bii.TotalFee;
             bps.DeductScale = new ProjectDeduct().GetItem(si.GradeID, pi.GID).DeductScale;
             bps.DeductFee = bps.DeductScale > 0.5m ? bps.DeductScale : Utils.RoundDecimal(bps.PerforAmt * bps.DeductScale, 4);
+            // 顾客指定该员工为点客，否则为轮客；水牌类型取该员工水牌的类型
+            bps.TurnTypeName = chkPoint.Checked ? "点客" : "轮客";
+            bps.RunningTypeName = "";
+            foreach (RunningInfo ri in new Running().GetList())
+            {
+                if (ri.StaffID == si.GID) bps.RunningTypeName = ri.TypeName;
+            }
             bps.CreateTime = DateTime.Now;
             servers.Add(bps);
             bii.ItemTag = bps.GID;
@@ -134,7 +152,11 @@ namespace BrameVex.Business
             }
             BillItemInfo bii = AddLine(1, pi.GID, pi.ProductName, pi.SalePrice);
             StaffInfo si = (StaffInfo)cboSaleStaff.SelectedItem;
-            if (bii == null || si == null || si.GID == "") return;
+            if (bii == null || si == null || si.GID == "")
+            {
+                BindItems();
+                return;
+            }
 
             // 销售提成，同产品销售开单：折扣套餐按规则中该套餐的比例
             ProductDeductInfo pdi = new ProductDeduct().GetItem(si.GradeID, pi.GID);
