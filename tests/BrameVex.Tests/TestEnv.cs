@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DataAccess;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+[assembly: BrameVex.Tests.CloseWindows]
 
 namespace BrameVex.Tests
 {
@@ -13,6 +14,22 @@ namespace BrameVex.Tests
     /// Test set-up shared by the test classes: the databases in the test output folder (the test host's
     /// StartupPath is the SDK's folder) and answers for the modal windows a job opens.
     /// </summary>
+    /// <summary>
+    /// After every test the windows it left open are disposed, and what they held is finalized while no
+    /// window paints: libgdiplus frees memory twice when the finalizer thread releases drawing objects
+    /// while the test thread paints, which crashed the test host now and then.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class CloseWindowsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(MethodInfo methodUnderTest)
+        {
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast())) f.Dispose();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+    }
+
     public static class TestEnv
     {
         public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
@@ -69,7 +86,7 @@ namespace BrameVex.Tests
             timer.Start();
         }
 
-        private static IEnumerable<Form> Cast(this FormCollection fc)
+        internal static IEnumerable<Form> Cast(this FormCollection fc)
         {
             foreach (Form f in fc) yield return f;
         }
