@@ -210,9 +210,8 @@ namespace BrameVex.Tests
             }
             FrmStaffReport report = new FrmStaffReport();
             report.Show();
-            report.GetType().GetMethod("btnpsSearch_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(report, new object[] { null, EventArgs.Empty });
             DataGridViewRow row = null;
-            foreach (DataGridViewRow r in Get<DataGridView>(report, "dgvpsList").Rows) if (("技师" + k).Equals(r.Cells["StaffName"].Value)) row = r;
+            foreach (DataGridViewRow r in ReportTests.Search(report, "ps", null, null).Rows) if (("技师" + k).Equals(r.Cells["StaffName"].Value)) row = r;
             Assert.Equal("1,1", row.Cells["TurnCount"].Value + "," + row.Cells["PointCount"].Value);
 
             FrmMain main = StartTests.StartMain();

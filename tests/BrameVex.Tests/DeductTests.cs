@@ -63,10 +63,9 @@ namespace BrameVex.Tests
         [Fact]
         public void ProductRuleSetInTheWindowGivesTheSaleItsCommission()
         {
-            string k = Utils.GID.Substring(0, 6), grade = Utils.GID, product = Utils.GID;
-            Sql("insert into StaffGrade (GID, GradeName) values ({0},{1})", grade, "级" + k);
+            string k = Utils.GID.Substring(0, 6), grade, product = Utils.GID;
             Sql("insert into Product (GID, ProductName, SalePrice, SaleCost) values ({0},{1},30,10)", product, "发蜡" + k);
-            string staff = NewStaff(k, grade);
+            string staff = GradedStaff(k, out grade);
 
             // 按毛利0.2提成；再改为0.1，仍是同一条规则
             FrmProductDeduct rule = new FrmProductDeduct();
@@ -179,10 +178,7 @@ namespace BrameVex.Tests
             FrmStaffReport frm = new FrmStaffReport();
             frm.Show();
             if (suitType != null) Get<ComboBox>(frm, "cboSuitType").Text = suitType;
-            Get<ComboBox>(frm, "cbo" + tab + "SearchType").Text = "员工姓名";
-            Get<TextBox>(frm, "txt" + tab + "SearchKey").Text = staffName;
-            Run(frm, "btn" + tab + "Search_Click");
-            return Get<DataGridView>(frm, "dgv" + tab + "List");
+            return ReportTests.Search(frm, tab, "员工姓名", staffName);
         }
 
         private static DataRow[] Deducts(string staff)

@@ -27,7 +27,7 @@ namespace BrameVex.Tests
         private static T Get<T>(object o, string field) { return (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o); }
 
         // 按下窗口的按钮（私有事件处理），返回该表格
-        private static DataGridViewEx Search(Form frm, string tab, string type, string key)
+        internal static DataGridViewEx Search(Form frm, string tab, string type, string key)
         {
             if (type != null) Get<ComboBox>(frm, "cbo" + tab + "SearchType").Text = type;
             if (key != null) Get<TextBox>(frm, "txt" + tab + "SearchKey").Text = key;

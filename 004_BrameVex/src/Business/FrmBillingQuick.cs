@@ -123,7 +123,7 @@ namespace BrameVex.Business
             bps.ProjectName = pi.ProjectName;
             bps.PerforAmt = bii.TotalFee;
             bps.DeductScale = new ProjectDeduct().GetItem(si.GradeID, pi.GID).DeductScale;
-            bps.DeductFee = bps.DeductScale > 0.5m ? bps.DeductScale : Utils.RoundDecimal(bps.PerforAmt * bps.DeductScale, 4);
+            bps.DeductFee = StaffDeduct.Amount(bps.DeductScale, bps.PerforAmt);
             // 顾客指定该员工为点客，否则为轮客；水牌类型取该员工水牌的类型
             bps.TurnTypeName = chkPoint.Checked ? "点客" : "轮客";
             bps.RunningTypeName = "";
