@@ -181,9 +181,14 @@ namespace ControlLibs.DataGridViewEx.DigitColumn
                 case WM_CHAR:
                     {
                         wParam = (int)m.WParam;
+                        if (wParam >= 0xFF10 && wParam <= 0xFF19)
+                        {
+                            wParam = wParam - 0xFF10 + 0x0030;
+                            m.WParam = (IntPtr)wParam;
+                        }
 
                         // Only ASCII '0' to '9' (48 to 57) count as digits here; full-width digits
-                        // were already mapped to these in OnKeyPress.
+                        // were mapped to these just above.
                         isNumber = wParam > 47 && wParam < 58;
 
                         // Backspace and the Ctrl+Z, X, V, C control characters are let through so

@@ -45,6 +45,12 @@ namespace BrameVex.Tests
                 Assert.Equal("12.34", dgv.EditingControl.Text);
                 Assert.True(dgv.EndEdit());
                 Assert.Equal("12.34", dgv.Rows[0].Cells["Amt"].Value.ToString());
+
+                // 全角数字按半角收下
+                Assert.True(dgv.BeginEdit(false));
+                dgv.EditingControl.Text = "";
+                Type(dgv.EditingControl, "１２");
+                Assert.Equal("12", dgv.EditingControl.Text);
             }
         }
 
