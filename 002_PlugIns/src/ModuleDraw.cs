@@ -64,7 +64,7 @@ namespace PlugIns
             dgvtb.HeaderText = "    ";
             dgvtb.Name = "FirstColumn";
             dgvtb.Resizable = DataGridViewTriState.True;
-            dgvtb.SortMode = DataGridViewColumnSortMode.Automatic;
+            dgvtb.SortMode = DataGridViewColumnSortMode.NotSortable;
             dgvtb.ReadOnly = true;
             dgvtb.Width = 80;
             dgv.Columns.Add(dgvtb);
@@ -211,7 +211,7 @@ namespace PlugIns
                 dgvdtb.HeaderText = ColumnDisplayName;
                 dgvdtb.Name = ColumnName;
                 dgvdtb.Resizable = DataGridViewTriState.True;
-                dgvdtb.SortMode = DataGridViewColumnSortMode.Automatic;
+                dgvdtb.SortMode = DataGridViewColumnSortMode.NotSortable;
                 dgvdtb.Width = ColumnWidth;
                 return dgvdtb;
             }
@@ -221,7 +221,7 @@ namespace PlugIns
                 dgvdtb.HeaderText = ColumnDisplayName;
                 dgvdtb.Name = ColumnName;
                 dgvdtb.Resizable = DataGridViewTriState.True;
-                dgvdtb.SortMode = DataGridViewColumnSortMode.Automatic;
+                dgvdtb.SortMode = DataGridViewColumnSortMode.NotSortable;
                 dgvdtb.Width = ColumnWidth;
                 return dgvdtb;
             }
@@ -231,7 +231,7 @@ namespace PlugIns
             dgvtb.HeaderText = ColumnDisplayName;
             dgvtb.Name = ColumnName;
             dgvtb.Resizable = DataGridViewTriState.True;
-            dgvtb.SortMode = DataGridViewColumnSortMode.Automatic;
+            dgvtb.SortMode = DataGridViewColumnSortMode.NotSortable;
             dgvtb.Width = ColumnWidth;
             return dgvtb;
         }

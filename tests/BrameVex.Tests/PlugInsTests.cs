@@ -94,6 +94,21 @@ namespace BrameVex.Tests
             Assert.Equal("abcd", dgv.Rows[0].Cells["memo"].Value);
         }
 
+        // 点列头不排序，保存时每格仍记在自己的行下
+        [Fact]
+        public void HeaderClickKeepsValuesUnderTheirRows()
+        {
+            ModuleInfo mi = new ModuleInfo();
+            mi.Columns = "memo@备注@文本@80|";
+            mi.Rows = "r1@行一|r2@行二|";
+            DataGridViewEx dgv = ModuleDraw.Draw(mi);
+            dgv.Rows[0].Cells["memo"].Value = "b";
+            dgv.Rows[1].Cells["memo"].Value = "a";
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(1, -1, 1, 1, new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0)) });
+            Assert.Equal("b@memo:r1|a@memo:r2|", ModuleDraw.GetModuleData(dgv));
+        }
+
         [Fact]
         public void RollbackUndoesAnInsertAndCommitKeepsIt()
         {
