@@ -85,10 +85,20 @@ namespace PlugIns
             // before NeedTrans is set, so no transaction starts without the lock.
             mutex = new Mutex(false, DbTransMutexName);
             mutex.WaitOne();
-            NeedTrans = true;
-            // With NeedTrans true, GetDbUtility begins the transaction and stores it in
-            // TransDbUtility.
-            TransDbUtility = GetDbUtility();
+            try
+            {
+                NeedTrans = true;
+                // With NeedTrans true, GetDbUtility begins the transaction and stores it in
+                // TransDbUtility.
+                TransDbUtility = GetDbUtility();
+            }
+            catch
+            {
+                TransDbUtility = null;
+                NeedTrans = false;
+                mutex.ReleaseMutex();
+                throw;
+            }
         }
         
         /// <summary>
