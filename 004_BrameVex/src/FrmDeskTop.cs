@@ -28,10 +28,9 @@ namespace BrameVex
         /// </summary>
         private bool IsNeedStartFullDown;
         /// <summary>
-        /// Every background loop in this form checks that IsThreadWorking is false and
-        /// IsNeedStartFullDown is false before it talks to the server or the local job tables. It
-        /// sets IsThreadWorking before the work and clears it afterwards, so a new loop doing such
-        /// work should follow the same pattern.
+        /// Every background loop in this form takes this flag through TryStartWork before it talks
+        /// to the server or the local job tables, and clears it afterwards, so a new loop doing
+        /// such work should follow the same pattern.
         /// </summary>
         private bool IsThreadWorking;
         /// <summary>
@@ -39,6 +38,21 @@ namespace BrameVex
         /// starts a sender.
         /// </summary>
         private bool IsSmsThreadWorking;
+        private readonly object workLock = new object();
+
+        /// <summary>
+        /// Checks both flags and sets IsThreadWorking under one lock, so two loops can't both
+        /// start work. The caller clears IsThreadWorking when it is done.
+        /// </summary>
+        private bool TryStartWork()
+        {
+            lock (workLock)
+            {
+                if (IsNeedStartFullDown || IsThreadWorking) return false;
+                IsThreadWorking = true;
+                return true;
+            }
+        }
 
         public FrmDeskTop(PublicEntity.SoftAccountInfo sai, OperatorInfo oi)
         {
@@ -259,9 +273,8 @@ namespace BrameVex
             {
                 if (IsNeedStartFullDown == false)
                 {
-                    if (IsThreadWorking == false)
+                    if (TryStartWork())
                     {
-                        IsThreadWorking = true;
                         TransferJobs tj = new TransferJobs();
                         tj.ResetJobs();
                         IsThreadWorking = false;
@@ -282,9 +295,8 @@ namespace BrameVex
             {
                 // This loop polls every 1 s while jobs keep arriving. It waits 10 s when there are
                 // none or when the request fails, and both cases report the same status text.
-                if (IsNeedStartFullDown == false && IsThreadWorking == false)
+                if (TryStartWork())
                 {
-                    IsThreadWorking = true;
                     UpdateConnectReport("查询下行数据");
 
                     //向服务器查询下行数据
@@ -372,9 +384,8 @@ namespace BrameVex
 
             while (true)
             {
-                if (IsNeedStartFullDown == false && IsThreadWorking == false)
+                if (TryStartWork())
                 {
-                    IsThreadWorking = true;
                     UpdateConnectReport("查询上行数据");
                     //获取下一个待执行任务
                     TransferJobs tj = new TransferJobs();
@@ -465,9 +476,8 @@ namespace BrameVex
             Thread.Sleep(1000);
             while (true)
             {
-                if (IsNeedStartFullDown == false && IsThreadWorking == false)
+                if (TryStartWork())
                 {
-                    IsThreadWorking = true;
                     SmsAccount sa = new SmsAccount();
                     SmsAccountInfo sai = sa.GetItem();
                     // An SMS account without a name counts as offline. GBL_SmsAccount is cleared
@@ -537,7 +547,7 @@ namespace BrameVex
             {
                 if (IsNeedStartFullDown == false)
                 {
-                    if (IsThreadWorking == false)
+                    if (TryStartWork())
                     {
                         //当前短信平台可用
                         if (GBL_IsSmsConnected)
@@ -610,9 +620,8 @@ namespace BrameVex
             Thread.Sleep(1000);
             while (true)
             {
-                if (IsNeedStartFullDown == false && IsThreadWorking == false)
+                if (TryStartWork())
                 {
-                    IsThreadWorking = true;
                     UpdateConnectReport("开始查询账户信息...");
                     PublicDataInfo pdi = new PublicDataInfo();
                     PublicEntity.SoftAccountInfo sai = (PublicEntity.SoftAccountInfo)obj;
