@@ -205,6 +205,13 @@ namespace BrameVex.Tests
             mg = new MemberGrade().GetItem(mg.GID);
             Assert.Equal(pi.GID + ":", mg.NonDiscountProject);
             Assert.Equal("all", mg.NonDiscountProduct);
+
+            // 勾了整类之后再勾“所有项目”，类的勾选清掉，存为 all
+            edit = Show(new FrmMemberGradeOP(mg));
+            Node(Get<TreeView>(edit, "tvProjectProperty"), pi.GID).Parent.Checked = true;
+            Get<TreeView>(edit, "tvProjectProperty").Nodes[0].Checked = true;
+            Run(edit, "btnSave_Click");
+            Assert.Equal("all", new MemberGrade().GetItem(mg.GID).NonDiscountProject);
         }
 
         [Fact]

@@ -248,6 +248,8 @@ namespace BrameVex.ParaConfig
             if (myNode.Checked)
             {
                 NodeChildUnCheck(myNode);
+                // Clearing a pick also cleared the root, which is set again here.
+                if (!myNode.Checked) myNode.Checked = true;
             }
         }
 
@@ -273,6 +275,7 @@ namespace BrameVex.ParaConfig
             if (myNode.Checked)
             {
                 NodeChildUnCheck(myNode);
+                if (!myNode.Checked) myNode.Checked = true;
             }
         }
 
