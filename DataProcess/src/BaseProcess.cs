@@ -100,7 +100,16 @@ namespace DataProcess
             m.WaitOne();
             mutex = m;
             NeedTrans = true;
-            TransDbUtility = GetDbUtility();
+            try
+            {
+                TransDbUtility = GetDbUtility();
+            }
+            catch
+            {
+                NeedTrans = false;
+                m.ReleaseMutex();
+                throw;
+            }
         }
 
         /// <summary>
