@@ -211,11 +211,11 @@ namespace PatchUtility
                 FileStream file = new FileStream(path, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
                 MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
                 byte[] retVal = md5.ComputeHash(file);
-                string aaa = BitConverter.ToString(retVal);
-                aaa = aaa.Replace("-", "");
+                string hash = BitConverter.ToString(retVal);
+                hash = hash.Replace("-", "");
                 file.Close();
                 file.Dispose();
-                return aaa;
+                return hash;
             }
             catch
             {
