@@ -271,15 +271,12 @@ namespace BrameVex
             Thread.Sleep(500);
             while (true)
             {
-                if (IsNeedStartFullDown == false)
+                if (TryStartWork())
                 {
-                    if (TryStartWork())
-                    {
-                        TransferJobs tj = new TransferJobs();
-                        tj.ResetJobs();
-                        IsThreadWorking = false;
-                        Thread.Sleep(10000);
-                    }
+                    TransferJobs tj = new TransferJobs();
+                    tj.ResetJobs();
+                    IsThreadWorking = false;
+                    Thread.Sleep(10000);
                 }
             }
         }
@@ -545,69 +542,66 @@ namespace BrameVex
             Thread.Sleep(1000);
             while (true)
             {
-                if (IsNeedStartFullDown == false)
+                if (TryStartWork())
                 {
-                    if (TryStartWork())
+                    //当前短信平台可用
+                    if (GBL_IsSmsConnected)
                     {
-                        //当前短信平台可用
-                        if (GBL_IsSmsConnected)
+                        SmsContent sc = new SmsContent();
+                        SmsContentInfo sci = sc.GetNextItem();
+                        if ((sci.GID != null) && (sci.GID != ""))
                         {
-                            SmsContent sc = new SmsContent();
-                            SmsContentInfo sci = sc.GetNextItem();
-                            if ((sci.GID != null) && (sci.GID != ""))
+                            // Status 1 claims the message before it is sent, and if the claim
+                            // returns false nothing is sent. After the reply the status
+                            // becomes 2 on success or goes back to 0 on failure.
+                            if (sc.SetStatus(sci.GID, 1))
                             {
-                                // Status 1 claims the message before it is sent, and if the claim
-                                // returns false nothing is sent. After the reply the status
-                                // becomes 2 on success or goes back to 0 on failure.
-                                if (sc.SetStatus(sci.GID, 1))
+                                PublicSmsContentInfo psci = new PublicSmsContentInfo();
+                                psci.Account = GBL_SmsAccount;
+                                psci.AccountID = GBL_SmsAccount.ID;
+                                psci.SendType = sci.SendType;
+                                psci.SmsContent = sci.SmsContent;
+                                psci.TargetNumber = sci.TargetNumber;
+
+                                PublicDataInfo pdi = new PublicDataInfo();
+                                pdi.AccountObj = GBL_SoftAccount;
+                                pdi.Action = "SmsSend";
+                                pdi.Obj = psci;
+                                pdi.Query = "";
+                                pdi.Time = DateTime.Now;
+                                HttpWebRequestUtils util = new DataProcess.HttpWebRequestUtils();
+                                PublicMessageInfo pmi = util.SentData(pdi);
+
+                                if (pmi.IsSuccess)
                                 {
-                                    PublicSmsContentInfo psci = new PublicSmsContentInfo();
-                                    psci.Account = GBL_SmsAccount;
-                                    psci.AccountID = GBL_SmsAccount.ID;
-                                    psci.SendType = sci.SendType;
-                                    psci.SmsContent = sci.SmsContent;
-                                    psci.TargetNumber = sci.TargetNumber;
-
-                                    PublicDataInfo pdi = new PublicDataInfo();
-                                    pdi.AccountObj = GBL_SoftAccount;
-                                    pdi.Action = "SmsSend";
-                                    pdi.Obj = psci;
-                                    pdi.Query = "";
-                                    pdi.Time = DateTime.Now;
-                                    HttpWebRequestUtils util = new DataProcess.HttpWebRequestUtils();
-                                    PublicMessageInfo pmi = util.SentData(pdi);
-
-                                    if (pmi.IsSuccess)
-                                    {
-                                        sc.SetStatus(sci.GID, 2);
-                                        UpdateSmsReport("发送短信至【" + psci.TargetNumber + "】成功");
-                                        Thread.Sleep(500);
-                                    }
-                                    else
-                                    {
-                                        sc.SetStatus(sci.GID, 0);
-                                        UpdateSmsReport("发送短信失败，原因：" + pmi.Title);
-                                        Thread.Sleep(10000);
-                                    }
-                                    
+                                    sc.SetStatus(sci.GID, 2);
+                                    UpdateSmsReport("发送短信至【" + psci.TargetNumber + "】成功");
+                                    Thread.Sleep(500);
                                 }
                                 else
                                 {
-                                    UpdateSmsReport("短信状态变更异常");
+                                    sc.SetStatus(sci.GID, 0);
+                                    UpdateSmsReport("发送短信失败，原因：" + pmi.Title);
+                                    Thread.Sleep(10000);
                                 }
+                                
                             }
                             else
                             {
-                                UpdateSmsReport("暂无短信");
-                                Thread.Sleep(10000);
+                                UpdateSmsReport("短信状态变更异常");
                             }
                         }
-                        else//当前短信平台不可用
+                        else
                         {
+                            UpdateSmsReport("暂无短信");
                             Thread.Sleep(10000);
                         }
-                        IsThreadWorking = false;
                     }
+                    else//当前短信平台不可用
+                    {
+                        Thread.Sleep(10000);
+                    }
+                    IsThreadWorking = false;
                 }
             }
         }
