@@ -34,13 +34,13 @@ namespace DataProcess
         }
 
         /// <summary>
-        /// 按员工统计轮客、点客次数：列 StaffID, StaffName, TurnCount, PointCount
+        /// 按员工统计轮客、点客次数（shopID为0时所有店）：列 StaffID, StaffName, TurnCount, PointCount
         /// </summary>
-        public DataTable GetTurnSumData(DateTime start, DateTime end)
+        public DataTable GetTurnSumData(DateTime start, DateTime end, long shopID)
         {
             return GetDbUtility().ExecuteDataSet("select s.StaffID, s.StaffName, sum(s.TurnTypeName='轮客') as TurnCount, sum(s.TurnTypeName='点客') as PointCount"
-                + " from BillProjectServer s join BillMain b on b.BillCode=s.BillCode where b.InputTime>={0} and b.InputTime<={1}"
-                + " group by s.StaffID, s.StaffName order by s.StaffName", start, end).Tables[0];
+                + " from BillProjectServer s join BillMain b on b.BillCode=s.BillCode where b.InputTime>={0} and b.InputTime<={1} and " + ShopWhere("b.ShopName", 2)
+                + " group by s.StaffID, s.StaffName order by s.StaffName", start, end, shopID).Tables[0];
         }
 
         public bool Add(BillProjectServerInfo item)

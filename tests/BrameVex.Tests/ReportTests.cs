@@ -10,6 +10,7 @@ using ControlLibs.DataGridViewEx;
 using DataProcess;
 using Entity;
 using FuncUtility;
+using PublicEntity;
 using Xunit;
 
 namespace BrameVex.Tests
@@ -137,6 +138,29 @@ namespace BrameVex.Tests
                 dgv = tab == "ps" ? dgv : Search(frm, tab, null, null);
                 Assert.All(dgv.SummaryColumns, c => Assert.True(dgv.Columns.Contains(c), tab + ":" + c));
             }
+            frm.Close();
+        }
+
+        // 轮客点客汇总选本店时不计分店的服务
+        [Fact]
+        public void RotationSummaryKeepsToTheChosenShop()
+        {
+            string staff = "员工" + Utils.GID.Substring(0, 6);
+            BaseProcess.SoftAccountID = BaseForm.GBL_SoftAccount.ID;
+            SettledBill(staff);
+            BillMainInfo other = new BillMainInfo();
+            other.GID = Utils.GID;
+            other.BillCode = Utils.CreateSNNumber("XF-");
+            other.ShopName = "分店";
+            Assert.True(new BillMain().Add(other));
+            BaseProcess.GetDbUtility().ExecuteNonQuery("insert into BillProjectServer (GID, StaffID, StaffName, BillCode, TurnTypeName) values ({0},{1},{1},{2},'轮客')",
+                Utils.GID, staff, other.BillCode);
+            BaseForm.GBL_Subbranch = new SoftAccountInfo[] { new SoftAccount().GetItem() };
+            FrmStaffReport frm = new FrmStaffReport();
+            frm.Show();
+            BaseForm.GBL_Subbranch = null;
+            DataGridViewRow row = Row(Search(frm, "ps", null, null), "StaffName", staff);
+            Assert.Equal("0,1", row.Cells["TurnCount"].Value + "," + row.Cells["PointCount"].Value);
             frm.Close();
         }
 

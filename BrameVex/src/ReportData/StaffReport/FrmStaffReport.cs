@@ -366,8 +366,13 @@ namespace BrameVex.ReportData.StaffReport
 		{
 			DateTime startTime = dtppsStartTime.Value;
 			DateTime endTime = dtppsEndTime.Value;
+			long ShopID = 0;
+			if (cbopsShop.SelectedItem != null)
+			{
+				ShopID = ((SoftAccountInfo)cbopsShop.SelectedItem).ID;
+			}
 			BillProjectServer server = new BillProjectServer();
-			System.Data.DataTable turnCountData = server.GetTurnSumData(startTime, endTime);
+			System.Data.DataTable turnCountData = server.GetTurnSumData(startTime, endTime, ShopID);
 
 			// Old rows are cleared before the null or empty check, so a search with no results
 			// leaves an empty grid rather than the previous results.
