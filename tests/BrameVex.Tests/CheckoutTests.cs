@@ -74,7 +74,7 @@ namespace BrameVex.Tests
         }
 
         // 打开结账窗，会员卡预填余额，另付现金 cash、积分 score，按结账；密码框输入 pass，确认框答“是”
-        private static FrmBillCheckOut CheckOut(BillMainInfo bmi, string cash, string score, string pass)
+        private static FrmBillCheckOut CheckOut(BillMainInfo bmi, string cash, string score, string pass, Action meanwhile = null)
         {
             TestEnv.Answer(f =>
             {
@@ -85,6 +85,7 @@ namespace BrameVex.Tests
             });
             FrmBillCheckOut frm = new FrmBillCheckOut(bmi.GID);
             frm.Show();
+            if (meanwhile != null) meanwhile();
             Get<CheckBox>(frm, "chkPrint").Checked = true;
             Get<CheckBox>(frm, "chkCashPay").Checked = true;
             Get<TextBox>(frm, "txtCashPay").Text = cash;
@@ -146,6 +147,33 @@ namespace BrameVex.Tests
             BillMainInfo bmi = Seed(0, 500);
             Refused(bmi, "50", "321", "会员密码不正确，结账终止");
             Assert.Equal(0, new BillMain().GetItem(bmi.GID).Status);
+        }
+
+        // 结账窗打开后会员被删除：会员消费失败，两种结账窗都回滚，单据不结账
+        [Fact]
+        public void BillOfAMemberRemovedMeanwhileIsNotSettled()
+        {
+            foreach (bool quick in new bool[] { false, true })
+            {
+                BillMainInfo bmi = Seed(0, 500);
+                Action remove = () => BaseProcess.GetDbUtility().ExecuteNonQuery("delete from Member where GID={0}", bmi.MemberID);
+                if (quick)
+                {
+                    FrmEasyCheckOut frm = new FrmEasyCheckOut(bmi.GID);
+                    frm.Show();
+                    remove();
+                    TestEnv.Seen.Clear();
+                    Get<TextBox>(frm, "txtCashPay").Text = "150";
+                    Run(frm, "btnSave_Click");
+                }
+                else
+                {
+                    CheckOut(bmi, "50", "", "123", remove);
+                }
+                Assert.Contains("系统提示:发生错误，结账失败！", TestEnv.Seen);
+                Assert.Equal(0, new BillMain().GetItem(bmi.GID).Status);
+                Assert.Equal(0, Count("select count(*) from FinanceBalance where BillCode={0}", bmi.BillCode));
+            }
         }
 
         [Fact]

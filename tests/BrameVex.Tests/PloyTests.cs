@@ -76,7 +76,7 @@ namespace BrameVex.Tests
             try
             {
                 BillMainInfo bmi = (BillMainInfo)Helper(typeof(CheckoutTests), "Seed", 0, 500);
-                Form co = (Form)Helper(typeof(CheckoutTests), "CheckOut", bmi, "50", "", "123");
+                Form co = (Form)Helper(typeof(CheckoutTests), "CheckOut", bmi, "50", "", "123", null);
                 Assert.Equal(DialogResult.OK, co.DialogResult);
                 Assert.Equal(950, new DataProcess.Member().GetItem(bmi.MemberID).BalanceScore);
                 co.Dispose();

@@ -1032,6 +1032,18 @@ namespace BrameVex.Business
 
                         ml.Add(mli);
                     }
+                    else
+                    {
+                        // Without the balance and points deducted the bill is not settled.
+                        IsCheckOuting = false;
+                        BaseProcess.RollBackTrans();
+                        BaseProcess.Msg("发生错误，结账失败！");
+                        if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                        {
+                            new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
+                        }
+                        return;
+                    }
                 }
 
                 //有欠款支付，则更新会员信息
@@ -1283,11 +1295,15 @@ namespace BrameVex.Business
                             {
                                 // The rollback discards everything written since StartTrans: the
                                 // checkout itself, finance rows, member consumption, commission
-                                // lines and count-package updates. IsCheckOuting is cleared so
-                                // checkout can be retried after a recharge.
+                                // lines and count-package updates. IsCheckOuting is cleared and the
+                                // member lock released so checkout can be retried after a recharge.
                                 IsCheckOuting = false;
                                 BaseProcess.RollBackTrans();
                                 BaseProcess.Msg("折扣套餐【" + mdi.SuitName + "】余额不足支付，请充值后再结账");
+                                if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                                {
+                                    new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
+                                }
                                 return;
                             }
                         }
@@ -1595,6 +1611,10 @@ namespace BrameVex.Business
 
                 BaseProcess.RollBackTrans();
                 BaseProcess.Msg("发生错误，结账失败！");
+                if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                {
+                    new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
+                }
             }
         }
 

@@ -902,8 +902,9 @@ namespace BrameVex.Business
                 }
             }
             // Everything from here to CommitTrans runs in one transaction: the bill, finance rows,
-            // member consume, commissions, suit balances, stock, queued texts and brand. Only the
-            // discount-suit shortfall below and a failed CheckOut roll it back.
+            // member consume, commissions, suit balances, stock, queued texts and brand. The
+            // discount-suit shortfall below, a failed member consume and a failed CheckOut roll it
+            // back and release the member lock.
             BaseProcess.StartTrans();
             if (_bm.CheckOut(bmi))
             {
@@ -1126,7 +1127,7 @@ namespace BrameVex.Business
                 {
                     DataProcess.Member member = new DataProcess.Member();
                     // The member is charged MemberCardPay and credited the net ConsumeScore. The
-                    // member log is written only when Consume returns true.
+                    // member log is written when Consume returns true; false rolls the bill back.
                     if (member.Consume(mi, bmi.BillCode, "消费结账", bmi.MemberCardPay, bmi.ConsumeScore, GBL_OperatorID, GBL_OperatorName))
                     {
                         MemberLog ml = new MemberLog();
@@ -1150,6 +1151,17 @@ namespace BrameVex.Business
                         mli.OperatorID = GBL_OperatorID;
                         mli.OperatorName = GBL_OperatorName;
                         ml.Add(mli);
+                    }
+                    else
+                    {
+                        IsCheckOuting = false;
+                        BaseProcess.RollBackTrans();
+                        BaseProcess.Msg("发生错误，结账失败！");
+                        if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                        {
+                            new FrmBizUnlock(mi).ShowDialog(this);
+                        }
+                        return;
                     }
                 }
                 //欠款支付操作
@@ -1355,10 +1367,14 @@ namespace BrameVex.Business
                                 IsCheckOuting = false;
                                 // The rollback also undoes CheckOut and every finance, member and
                                 // commission row already added in this transaction. IsCheckOuting
-                                // is cleared and the dialog stays open so the operator can change
-                                // the bill and try again.
+                                // is cleared, the member lock released and the dialog stays open so
+                                // the operator can change the bill and try again.
                                 BaseProcess.RollBackTrans();
                                 BaseProcess.Msg("折扣套餐【" + mdsi.SuitName + "】余额不足支付，请充值后再结账");
+                                if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                                {
+                                    new FrmBizUnlock(mi).ShowDialog(this);
+                                }
                                 return;
                             }
                         }
@@ -1609,6 +1625,10 @@ namespace BrameVex.Business
                 IsCheckOuting = false;
                 BaseProcess.RollBackTrans();
                 BaseProcess.Msg("发生错误，结账失败！");
+                if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+                {
+                    new FrmBizUnlock(mi).ShowDialog(this);
+                }
             }
         }
 
