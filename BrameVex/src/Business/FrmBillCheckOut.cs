@@ -1038,10 +1038,7 @@ namespace BrameVex.Business
                         IsCheckOuting = false;
                         BaseProcess.RollBackTrans();
                         BaseProcess.Msg("发生错误，结账失败！");
-                        if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                        {
-                            new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
-                        }
+                        BrameVex.CommForms.FrmBizUnlock.Release(this, mi);
                         return;
                     }
                 }
@@ -1300,10 +1297,7 @@ namespace BrameVex.Business
                                 IsCheckOuting = false;
                                 BaseProcess.RollBackTrans();
                                 BaseProcess.Msg("折扣套餐【" + mdi.SuitName + "】余额不足支付，请充值后再结账");
-                                if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                                {
-                                    new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
-                                }
+                                BrameVex.CommForms.FrmBizUnlock.Release(this, mi);
                                 return;
                             }
                         }
@@ -1611,10 +1605,7 @@ namespace BrameVex.Business
 
                 BaseProcess.RollBackTrans();
                 BaseProcess.Msg("发生错误，结账失败！");
-                if (this.mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                {
-                    new BrameVex.CommForms.FrmBizUnlock(mi).ShowDialog(this);
-                }
+                BrameVex.CommForms.FrmBizUnlock.Release(this, mi);
             }
         }
 

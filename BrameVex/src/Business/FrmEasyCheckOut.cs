@@ -1157,10 +1157,7 @@ namespace BrameVex.Business
                         IsCheckOuting = false;
                         BaseProcess.RollBackTrans();
                         BaseProcess.Msg("发生错误，结账失败！");
-                        if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                        {
-                            new FrmBizUnlock(mi).ShowDialog(this);
-                        }
+                        FrmBizUnlock.Release(this, mi);
                         return;
                     }
                 }
@@ -1371,10 +1368,7 @@ namespace BrameVex.Business
                                 // the operator can change the bill and try again.
                                 BaseProcess.RollBackTrans();
                                 BaseProcess.Msg("折扣套餐【" + mdsi.SuitName + "】余额不足支付，请充值后再结账");
-                                if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                                {
-                                    new FrmBizUnlock(mi).ShowDialog(this);
-                                }
+                                FrmBizUnlock.Release(this, mi);
                                 return;
                             }
                         }
@@ -1625,10 +1619,7 @@ namespace BrameVex.Business
                 IsCheckOuting = false;
                 BaseProcess.RollBackTrans();
                 BaseProcess.Msg("发生错误，结账失败！");
-                if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
-                {
-                    new FrmBizUnlock(mi).ShowDialog(this);
-                }
+                FrmBizUnlock.Release(this, mi);
             }
         }
 

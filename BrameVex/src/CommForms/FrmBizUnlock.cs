@@ -25,6 +25,17 @@ namespace BrameVex.CommForms
         }
 
         /// <summary>
+        /// 结账回滚时解除已加的会员业务锁：加锁时的同一条件（联网且为会员）下才解锁
+        /// </summary>
+        public static void Release(IWin32Window owner, MemberInfo mi)
+        {
+            if (mi != null && mi.MemberName != null && mi.MemberName != "" && !BaseProcess.IsSingleClient)
+            {
+                new FrmBizUnlock(mi).ShowDialog(owner);
+            }
+        }
+
+        /// <summary>
         /// 单店版无需加解锁；联网时失败或服务器不成功都记为0
         /// </summary>
         private void FrmBizUnlock_Shown(object sender, EventArgs e)
